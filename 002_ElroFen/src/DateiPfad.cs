@@ -1,4 +1,3 @@
-using OBMENO.Basic.Util;
 using System.IO;
 
 namespace ElroFen

@@ -12,7 +12,7 @@ namespace LandaTor
             set
             {
                 Maincontroller.Daten.Laendereinstellung.Code = value;
-                OBMENO_Sprache.SpracheToolTips.Erstellen(this, toolTip1);
+                SpracheToolTips.Erstellen(this, toolTip1);
             }
         }
 

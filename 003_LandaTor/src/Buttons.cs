@@ -1,11 +1,9 @@
-using aldenor.WinForm;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Util;
-using Button;
+using static LandaTor.Util;
 using OBMENO_Controls;
 using OBMENO_Sprache;
 

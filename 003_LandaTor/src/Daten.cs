@@ -56,7 +56,7 @@ namespace LandaTor
         /// <summary>
         /// Liste der Maschinen im Protokoll
         /// </summary>
-        public Util.SerializableDictionary<string, Vorgang> Liste = new Util.SerializableDictionary<string, Vorgang>();
+        public obmeno.Util.SerializableDictionary<string, Vorgang> Liste = new obmeno.Util.SerializableDictionary<string, Vorgang>();
 
 
 

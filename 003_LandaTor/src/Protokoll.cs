@@ -1,7 +1,5 @@
 using aldenor.GEO;
-using aldenorGEO_XLS.UBERSETZUNG;
 using LandaTor.Properties;
-using obmeno.Controls;
 using obmeno.Util;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using OBMENO_Controls;
 using vdControls;
-using VectorDraw.Professional.Utilities;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
@@ -548,7 +547,7 @@ namespace TALLENIA
                     ClearDrawing();
                 }
                 DLL_Protokoll = new LandaTor.Protokoll(csExplorer.FileName, m_vdDocument, true, Maincontroller.Daten.IstEinPC, Maincontroller.Daten.Parameter.Sprache, Maincontroller.Daten.Parameter.Null);
-                DLL_Buttons = new LandaTor.Buttons(LandaTor.Util.Programm.Verdichtungsprotokoll, Maincontroller.Daten.IstEinPC, Maincontroller.Daten.Parameter.Sprache);
+                DLL_Buttons = new LandaTor.Buttons(LandaTor.Util.Programm.VA, Maincontroller.Daten.IstEinPC, Maincontroller.Daten.Parameter.Sprache);
                 // The buttons start 40 pixels down on a PC and 70 otherwise.
                 DLL_Buttons.Location = Maincontroller.Daten.IstEinPC ? new System.Drawing.Point(0, 40) : new System.Drawing.Point(0, 70);
 

@@ -22,7 +22,7 @@ namespace TALLENIA
             Application.EnableVisualStyles();
             // Must run before the first window is created, otherwise Windows Forms throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FRM_Main());
+            Application.Run(new FRM_Main(null));
         }
 
         /// <summary>
