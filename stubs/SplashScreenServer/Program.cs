@@ -29,7 +29,15 @@ namespace SplashScreenServer
             splash.Controls.Add(new Label { Text = "...", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Font = new Font(FontFamily.GenericSansSerif, 20) });
             splash.Shown += (s, e) => splash.Hide();
             var listener = new TcpListener(IPAddress.Loopback, port);
-            listener.Start();
+            try
+            {
+                listener.Start();
+            }
+            catch (SocketException)
+            {
+                return; // another server serves this port already
+            }
+            ElternBeobachten();
             var thread = new Thread(() =>
             {
                 while (true)
@@ -55,6 +63,25 @@ namespace SplashScreenServer
             }) { IsBackground = true };
             thread.Start();
             Application.Run(splash);
+        }
+
+        /// <summary>
+        /// Ends the server with the program that started it. The program stops it by its process name,
+        /// which Mono does not give it (Mono names it after the runtime), so on Linux the server also
+        /// watches its parent process.
+        /// </summary>
+        static void ElternBeobachten()
+        {
+            if (!File.Exists("/proc/self/stat"))
+                return;
+            string stat = File.ReadAllText("/proc/self/stat");
+            string eltern = stat.Substring(stat.LastIndexOf(')') + 2).Split(' ')[1];
+            new Thread(() =>
+            {
+                while (Directory.Exists("/proc/" + eltern))
+                    Thread.Sleep(500);
+                Environment.Exit(0);
+            }) { IsBackground = true }.Start();
         }
     }
 }

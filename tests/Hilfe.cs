@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>Shared steps of the tests: the data folder, the main window's run, private handlers.</summary>
+    static class Hilfe
+    {
+        /// <summary>The program's data root as the code names it (a folder of that name in the working directory here).</summary>
+        public const string Daten = @"C:\obmeno-pilot-data";
+        public static readonly string ParameterDatei = Path.Combine(@"C:\obmeno-pilot-data\OBMENO-VP", "Parameter.xml");
+
+        public static void DatenLeeren()
+        {
+            if (Directory.Exists(Daten))
+                Directory.Delete(Daten, true);
+        }
+
+        /// <summary>
+        /// Runs the form as Program does, closes every other window that opens (change log, dialogs) and,
+        /// once the form shows, runs the step and closes the form.
+        /// </summary>
+        public static void Starten(Form haupt, Action schritt = null)
+        {
+            Exception fehler = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var andere = Application.OpenForms.Cast<Form>().Where(f => f != haupt && f.Visible).ToList();
+                if (andere.Count > 0 || !haupt.Visible)
+                {
+                    andere.ForEach(f => f.Close());
+                    return;
+                }
+                timer.Stop();
+                try
+                {
+                    schritt?.Invoke();
+                }
+                catch (Exception ex)
+                {
+                    fehler = ex;
+                }
+                haupt.Close();
+            };
+            timer.Start();
+            Application.Run(haupt);
+            timer.Dispose();
+            if (fehler != null)
+                throw new Exception("step failed", fehler);
+        }
+
+        /// <summary>Calls a private handler or method of the object as the program's event would.</summary>
+        public static object Aufrufen(object ziel, string methode, params object[] argumente)
+        {
+            try
+            {
+                return ziel.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(ziel, argumente);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public static T Feld<T>(object ziel, string name)
+        {
+            return (T)ziel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(ziel);
+        }
+    }
+}
