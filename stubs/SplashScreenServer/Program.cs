@@ -28,6 +28,8 @@ namespace SplashScreenServer
             };
             splash.Controls.Add(new Label { Text = "...", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Font = new Font(FontFamily.GenericSansSerif, 20) });
             splash.Shown += (s, e) => splash.Hide();
+            splash.CreateControl();
+            IntPtr handle = splash.Handle;
             var listener = new TcpListener(IPAddress.Loopback, port);
             try
             {

@@ -72,7 +72,7 @@ namespace vdControls
             sbSelect
         }
 
-        internal readonly Dictionary<LayoutStyle, bool> Layout = new Dictionary<LayoutStyle, bool>();
+        internal readonly Dictionary<LayoutStyle, bool> LayoutStile = new Dictionary<LayoutStyle, bool>();
         internal readonly Dictionary<StatusBarOptions, bool> StatusBar = new Dictionary<StatusBarOptions, bool>();
         internal bool MenueGeladen = true;
         internal bool BefehleGeladen = true;
@@ -104,7 +104,7 @@ namespace vdControls
 
         public void SetLayoutStyle(LayoutStyle stil, bool an)
         {
-            Layout[stil] = an;
+            LayoutStile[stil] = an;
         }
 
         public void SetStatusBarOption(StatusBarOptions option, bool an)
