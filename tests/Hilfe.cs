@@ -16,10 +16,13 @@ namespace Tests
         public const string Daten = @"C:\obmeno-pilot-data";
         public static readonly string ParameterDatei = Path.Combine(@"C:\obmeno-pilot-data\OBMENO-VP", "Parameter.xml");
 
+        /// <summary>Removes the program's files: under Mono every C:\... path is a file or folder of that literal name here.</summary>
         public static void DatenLeeren()
         {
-            if (Directory.Exists(Daten))
-                Directory.Delete(Daten, true);
+            foreach (string ordner in Directory.GetDirectories(".", "C:*"))
+                Directory.Delete(ordner, true);
+            foreach (string datei in Directory.GetFiles(".", "C:*"))
+                File.Delete(datei);
         }
 
         /// <summary>

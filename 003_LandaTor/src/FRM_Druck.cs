@@ -9,6 +9,9 @@ namespace LandaTor
         {
             // Control fields stay null until this call creates them.
             InitializeComponent();
+            BTN_Cancel.DialogResult = DialogResult.Cancel;
+            BTN_PDF.DialogResult = DialogResult.OK;
+            PIC_Close.Click += (sender, e) => DialogResult = DialogResult.Cancel;
         }
     }
 }

@@ -444,6 +444,7 @@ namespace LandaTor
         private static vdHandle Zeichnen(Daten.Punkt einPunkt)
         {
             Verdichter(einPunkt, Maincontroller.Daten.Listen.Liste[Key].Breite, Maincontroller.Daten.Listen.Liste[Key].Laenge);
+            Ausserhalb(aldenor.VDRAW.CL_aldenorVDRAW.New_gPoint(einPunkt.Koordinaten.Mitte));
             // The handle is taken from the document right after Verdichter has added the polyline,
             // so nothing may be added to the plan between these two steps.
             return new vdHandle(Maincontroller.Daten.Plan.HandleCurrent);
@@ -547,6 +548,8 @@ namespace LandaTor
                 ausgewaehlterPunkt = item.Value.Punkte.FirstOrDefault(x => x.Handle == vdHandle);
                 if (ausgewaehlterPunkt != null)
                 {
+                    gefunden = true;
+                    PunktInfo = new Daten.PunktInfo(item, ausgewaehlterPunkt);
                     // Only one point is highlighted at a time; the previous one is restored first.
                     Deselect();
 

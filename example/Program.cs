@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using aldenor.GEO;
+using LandaTor;
+using VectorDraw.Professional.vdObjects;
+
+namespace Example
+{
+    /// <summary>
+    /// Example calls into the library parts, one command each:
+    ///   landator SITE   records two passes with overlapping points into a plan and saves the protocol
+    /// </summary>
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            switch (args.Length > 0 ? args[0] : "")
+            {
+                case "landator":
+                    return LandaTorBeispiel(args.Length > 1 ? args[1] : "Musterbaustelle");
+                default:
+                    Console.WriteLine("usage: Example.exe landator [SITE]");
+                    return 2;
+            }
+        }
+
+        /// <summary>Records a protocol as a recording program would: a pass, its points, a second pass over them.</summary>
+        static int LandaTorBeispiel(string Baustelle)
+        {
+            var Plan = new vdDocument();
+            var Protokoll = new Protokoll(Baustelle, "Erdbau", Plan, true, true, "de-DE");
+            DateTime Zeit = DateTime.Now;
+
+            // First pass: a light plate, a row of points with weak ratings.
+            Protokoll.Vorgang("Rüttelplatte RP 1", "Maschine 1", 1500, 0.9, 0.6, 0.3, 0.05, 0.1);
+            for (int i = 0; i < 10; i++)
+                Protokoll.AddPunkt(1400 + 10 * i, i > 5, 60, Protokoll.Mode.x1, Zeit.AddSeconds(i), new Point3D(500000 + 0.5 * i, 5400000, 100), 0, null, 20 + 3 * i);
+
+            // Second pass, other settings: a heavier plate over the same row; a stronger rating replaces the weaker point.
+            Protokoll.Vorgang("Walze W 2", "Maschine 2", 2500, 2.0, 1.2, 0.3, 0.05, 0.1);
+            for (int i = 0; i < 5; i++)
+                Protokoll.AddPunkt(2450, true, 30, Protokoll.Mode.x2, Zeit.AddMinutes(5).AddSeconds(i), new Point3D(500000 + 0.5 * i, 5400000.1, 100), 15, null, 90);
+            Protokoll.AddPunkt(2450, false, 30, Protokoll.Mode.x2, Zeit.AddMinutes(6), new Point3D(500004.5, 5400000, 100), 15, null, 10);
+            Protokoll.Speichern();
+
+            string Datei = Path.GetFullPath(Path.Combine(@"C:\obmeno-pilot-data\current\Baustelle", Baustelle, "VerdichterProtokoll.xml"));
+            Console.WriteLine("protocol: " + Datei);
+            Console.WriteLine("data: " + Protokoll.DatenVorhanden);
+            foreach (var Vorgang in LandaTorDaten().Liste)
+                Console.WriteLine(Vorgang.Key + ": " + Vorgang.Value.Verdichter + ", " + Vorgang.Value.Punkte.Count + " points");
+            return 0;
+        }
+
+        static Daten LandaTorDaten()
+        {
+            return obmeno.Util.Cl_XmlSerDeser<Daten>.DeserializeXMLFile(Path.Combine(@"C:\obmeno-pilot-data\current\Baustelle", "Musterbaustelle", "VerdichterProtokoll.xml"));
+        }
+    }
+}
