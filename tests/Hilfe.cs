@@ -72,6 +72,29 @@ namespace Tests
             }
         }
 
+        /// <summary>While the code runs, the first shown window of type T gets the step (it answers a dialog).</summary>
+        public static void MitDialog<T>(Action<T> schritt, Action code) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                schritt(dialog);
+            };
+            timer.Start();
+            try
+            {
+                code();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
         public static T Feld<T>(object ziel, string name)
         {
             return (T)ziel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(ziel);
