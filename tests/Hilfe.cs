@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,10 +28,11 @@ namespace Tests
 
         /// <summary>
         /// Runs the form as Program does, closes every other window that opens (change log, dialogs) and,
-        /// once the form shows, runs the step and closes the form.
+        /// once the form shows, runs the step and closes the form. Gives the types of the windows it closed.
         /// </summary>
-        public static void Starten(Form haupt, Action schritt = null)
+        public static List<Type> Starten(Form haupt, Action schritt = null)
         {
+            var geschlossen = new List<Type>();
             Exception fehler = null;
             var timer = new Timer { Interval = 150 };
             timer.Tick += (s, e) =>
@@ -38,7 +40,7 @@ namespace Tests
                 var andere = Application.OpenForms.Cast<Form>().Where(f => f != haupt && f.Visible).ToList();
                 if (andere.Count > 0 || !haupt.Visible)
                 {
-                    andere.ForEach(f => f.Close());
+                    andere.ForEach(f => { geschlossen.Add(f.GetType()); f.Close(); });
                     return;
                 }
                 timer.Stop();
@@ -57,6 +59,7 @@ namespace Tests
             timer.Dispose();
             if (fehler != null)
                 throw new Exception("step failed", fehler);
+            return geschlossen;
         }
 
         /// <summary>Calls a private handler or method of the object as the program's event would.</summary>

@@ -37,7 +37,7 @@ namespace Tests
         }
 
         /// <summary>Two passes of two points each, written to the site's VerdichterProtokoll.xml.</summary>
-        static string ProtokollDatei()
+        internal static string ProtokollDatei()
         {
             var p = Aufnahme(new vdDocument(), "");
             p.Vorgang("Walze 1", "M1", 1500, 2.0, 1.0, 0.3, 0.05, 0.1);
@@ -52,7 +52,7 @@ namespace Tests
             return kopie;
         }
 
-        static void Oeffnen(FRM_Main haupt, string datei)
+        internal static void Oeffnen(FRM_Main haupt, string datei)
         {
             Explorer.Antwort = e => { e.FileName = datei; return DialogResult.OK; };
             try

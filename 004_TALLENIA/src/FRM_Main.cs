@@ -179,14 +179,14 @@ namespace TALLENIA
             m_vdDocument = vdFramedControl1.BaseControl.ActiveDocument;
             m_vdDocument.EnableAutoFocus = true;
 
-            m_vdDocument.Palette.Background = System.Drawing.Color.White;
+            m_vdDocument.Palette.Background = Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black;
             m_vdDocument.ShowUCSAxis = false;
             m_vdDocument.EnableAutoGripOn = false;
 
             // The VectorDraw menu and status bar appear only when IstEinPC and m_Parameter.VDMenue
             // are both true.
-            vdFramedControl1.SetLayoutStyle(vdFramedControl.LayoutStyle.StandardMenu, IstEinPC && m_Parameter.VDMenue);
-            vdFramedControl1.SetStatusBarOption(vdFramedControl.StatusBarOptions.AllOptions, IstEinPC && m_Parameter.VDMenue);
+            vdFramedControl1.SetLayoutStyle(vdFramedControl.LayoutStyle.StandardMenu, IstEinPC && Maincontroller.Daten.Parameter.VDMenue);
+            vdFramedControl1.SetStatusBarOption(vdFramedControl.StatusBarOptions.AllOptions, IstEinPC && Maincontroller.Daten.Parameter.VDMenue);
             vdFramedControl1.ScrollableControl.RulerObject.ExponentialLimit = -1;
 
             vdFramedControl1.SetLayoutStyle(vdFramedControl.LayoutStyle.VerticalScrollBar, false);
@@ -221,7 +221,7 @@ namespace TALLENIA
         {
             PlanGeladen = false;
             vdFramedControl1.BaseControl.ActiveDocument.New();
-            vdFramedControl1.BaseControl.ActiveDocument.Palette.Background = m_vdDocument.Palette.Background = System.Drawing.Color.White;
+            vdFramedControl1.BaseControl.ActiveDocument.Palette.Background = m_vdDocument.Palette.Background = Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black;
             vdFramedControl1.BaseControl.ActiveDocument.Redraw(true);
             // Read again so m_vdDocument refers to the document now shown.
             m_vdDocument = vdFramedControl1.BaseControl.ActiveDocument;
@@ -332,7 +332,7 @@ namespace TALLENIA
             // Emptied again so the next plan opens into a blank scratch document.
             m_vdDocument_2.New();
             m_vdDocument.ShowUCSAxis = false;
-            m_vdDocument.Palette.Background = System.Drawing.Color.White;
+            m_vdDocument.Palette.Background = Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black;
             SplashScreenClientLib.SplashScreenClient.Stop();
             m_vdDocument.CommandAction.Zoom("E", 0, 0);
         }
@@ -458,6 +458,7 @@ namespace TALLENIA
         {
             FRM_Settings frm = new FRM_Settings();
             frm.ShowDialog();
+            m_vdDocument.Palette.Background = Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black;
         }
 
         private void BTN_Info_Click(object sender, EventArgs e)
