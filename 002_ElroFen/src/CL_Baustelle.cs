@@ -75,7 +75,7 @@ namespace ElroFen
 
         internal string DefaultPath
         {
-            get { return @"C:\obmeno-pilot-data\current\Baustelle\"; }
+            get { return @"C:\obmeno-pilot-data\current\Baustelle"; }
         }
 
         internal string BaustellenPath

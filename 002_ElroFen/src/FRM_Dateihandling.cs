@@ -410,9 +410,8 @@ namespace ElroFen
 				{
 					foreach (String aktuellesGewerk in alleGewerke)
 					{
-						// This keeps the last path segment as the trade name, e.g.
-						// "...\Baustelle\A1\Gewerk\Kanal" gives "Kanal".
-						LST_Auswahl.Items.Add(aktuellesGewerk.Substring(aktuellesGewerk.LastIndexOf("\\") + 1));
+						// The last path segment is the trade name, e.g. ".../A1/Gewerk/Kanal" gives "Kanal".
+						LST_Auswahl.Items.Add(Path.GetFileName(aktuellesGewerk));
 					}
 				}
 				if (m_Gewerk != null)

@@ -1,7 +1,4 @@
-using OBMENO.Basic.Util;
 using System.Windows.Forms;
-using OBMENO_PaL;
-using OBMENO.Basic.Sprache;
 
 namespace ElroFen
 {

@@ -175,6 +175,10 @@ namespace TALLENIA
             }
             Maincontroller.Daten.Sprache.Code = Maincontroller.Daten.Parameter.Sprache;
             SpracheUmschalten();
+            // The site is chosen before the window shows; without OK the program goes on without one.
+            using (var frmBaustelle = new ElroFen.FRM_Dateihandling(Maincontroller.Daten.Sprache.Code, ElroFen.FRM_Dateihandling.Produkt.VP, Maincontroller.Daten.Parameter.letzteBaustelle))
+                if (frmBaustelle.ShowDialog() == DialogResult.OK && frmBaustelle.Baustelle != null)
+                    Maincontroller.Daten.letzteBaustelle = frmBaustelle.Baustelle;
 
             m_vdDocument = vdFramedControl1.BaseControl.ActiveDocument;
             m_vdDocument.EnableAutoFocus = true;
@@ -530,7 +534,7 @@ namespace TALLENIA
         {
             var csExplorer = new OBMENO_ExplorerSelect.Explorer();
             csExplorer.Title = Maincontroller.Daten.Sprache.UebersetzeText("FRM_Main_BTN_DateiOeffnen");
-            csExplorer.InitialDirectory = Maincontroller.Daten.Parameter.letzteBaustelle;
+            csExplorer.InitialDirectory = Path.Combine("C:\\obmeno-pilot-data\\current\\Baustelle", Maincontroller.Daten.Parameter.letzteBaustelle);
             csExplorer.Filter = "VerdichterProtokolle" + " (*.xml)|*.xml";
             csExplorer.WindowsExplorer = true;
             csExplorer.Save = false;
