@@ -9,6 +9,8 @@ namespace Example
     /// <summary>
     /// Example calls into the library parts, one command each:
     ///   landator SITE   records two passes with overlapping points into a plan and saves the protocol
+    ///   elrofen PRODUCT shows the site dialog for a product (CAD, LOC, VA, VP), prints the chosen site,
+    ///                   then saves and reads back a user configuration with that site
     /// </summary>
     static class Program
     {
@@ -18,8 +20,10 @@ namespace Example
             {
                 case "landator":
                     return LandaTorBeispiel(args.Length > 1 ? args[1] : "Musterbaustelle");
+                case "elrofen":
+                    return ElroFenBeispiel(args.Length > 1 ? args[1] : "CAD");
                 default:
-                    Console.WriteLine("usage: Example.exe landator [SITE]");
+                    Console.WriteLine("usage: Example.exe landator [SITE] | elrofen [PRODUCT]");
                     return 2;
             }
         }
@@ -48,6 +52,28 @@ namespace Example
             Console.WriteLine("data: " + Protokoll.DatenVorhanden);
             foreach (var Vorgang in LandaTorDaten().Liste)
                 Console.WriteLine(Vorgang.Key + ": " + Vorgang.Value.Verdichter + ", " + Vorgang.Value.Punkte.Count + " points");
+            return 0;
+        }
+
+        /// <summary>The site dialog as another product shows it, and the user configuration.</summary>
+        static int ElroFenBeispiel(string Produkt)
+        {
+            var Art = (ElroFen.FRM_Dateihandling.Produkt)Enum.Parse(typeof(ElroFen.FRM_Dateihandling.Produkt), Produkt);
+            var Config = new ElroFen.CL_UserConfig();
+            using (var Dialog = new ElroFen.FRM_Dateihandling("de-DE", Art))
+            {
+                Dialog.ShowDialog();
+                Console.WriteLine("site: " + (Dialog.DialogResult == System.Windows.Forms.DialogResult.OK && Dialog.Baustelle != null ? Dialog.Baustelle.Name : "(none)")
+                    + ", without site: " + Dialog.ohneBaustelle + ", do not show again: " + Dialog.nichtMehrAnzeigen);
+                if (Dialog.Baustelle != null)
+                    Config.Baustelle = new ElroFen.CL_Baustelle(Dialog.Baustelle.Name);
+            }
+            string Fehler = "";
+            string Datei = Path.GetFullPath("UserConfig.xml");
+            Config.PointSymbol.SetToList("Punkt");
+            Console.WriteLine("saved: " + Config.SerializeXML(Datei, ref Fehler) + " " + Datei);
+            var Gelesen = ElroFen.CL_UserConfig.DeserializeXML(Datei, ref Fehler);
+            Console.WriteLine("read back: site '" + Gelesen.Baustelle.Name + "', last point symbols: " + string.Join(", ", Gelesen.PointSymbol.LastPointSymbol) + Fehler);
             return 0;
         }
 

@@ -27,10 +27,10 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the form as Program does, closes every other window that opens (change log, dialogs) and,
+        /// Runs the form as Program does, closes (or hands to andereFenster) every other window that opens and,
         /// once the form shows, runs the step and closes the form. Gives the types of the windows it closed.
         /// </summary>
-        public static List<Type> Starten(Form haupt, Action schritt = null)
+        public static List<Type> Starten(Form haupt, Action schritt = null, Action<Form> andereFenster = null)
         {
             var geschlossen = new List<Type>();
             Exception fehler = null;
@@ -40,7 +40,7 @@ namespace Tests
                 var andere = Application.OpenForms.Cast<Form>().Where(f => f != haupt && f.Visible).ToList();
                 if (andere.Count > 0 || !haupt.Visible)
                 {
-                    andere.ForEach(f => { geschlossen.Add(f.GetType()); f.Close(); });
+                    andere.ForEach(f => { geschlossen.Add(f.GetType()); (andereFenster ?? (x => x.Close()))(f); });
                     return;
                 }
                 timer.Stop();
