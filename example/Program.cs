@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using aldenor.GEO;
 using LandaTor;
 using VectorDraw.Professional.vdObjects;
@@ -9,6 +11,10 @@ namespace Example
     /// <summary>
     /// Example calls into the library parts, one command each:
     ///   landator SITE   records two passes with overlapping points into a plan and saves the protocol
+    ///   aldenor FILE [CONNECTION TABLE ID NAME]
+    ///                   reads a profile from a text file, prints its length, a chainage and its height
+    ///                   extrema, saves it as .xls and reads that back; with a connection string, loads a
+    ///                   type table from that PostgreSQL table
     ///   elrofen PRODUCT shows the site dialog for a product (CAD, LOC, VA, VP), prints the chosen site,
     ///                   then saves and reads back a user configuration with that site
     /// </summary>
@@ -20,12 +26,52 @@ namespace Example
             {
                 case "landator":
                     return LandaTorBeispiel(args.Length > 1 ? args[1] : "Musterbaustelle");
+                case "aldenor":
+                    return AldenorBeispiel(args.Skip(1).ToArray());
                 case "elrofen":
                     return ElroFenBeispiel(args.Length > 1 ? args[1] : "CAD");
                 default:
-                    Console.WriteLine("usage: Example.exe landator [SITE] | elrofen [PRODUCT]");
+                    Console.WriteLine("usage: Example.exe aldenor FILE [CONNECTION TABLE ID NAME] | landator [SITE] | elrofen [PRODUCT]");
                     return 2;
             }
+        }
+
+        /// <summary>A profile from a text file (point number, Rechtswert, Hochwert, height), as .xls and back.</summary>
+        static int AldenorBeispiel(string[] args)
+        {
+            if (args.Length == 0)
+            {
+                Console.WriteLine("usage: Example.exe aldenor FILE [CONNECTION TABLE ID NAME]");
+                return 2;
+            }
+            var Profil = new CL_aldenorProfilePoly();
+            if (!Profil.LoadFile(args[0], CultureInfo.InvariantCulture))
+            {
+                Console.WriteLine("cannot read " + args[0]);
+                return 1;
+            }
+            Profil.SetIntpolAsZ();
+            Profil.Extrema(out double Zmin, out double Zmax, double.MaxValue);
+            Console.WriteLine("points: " + Profil.Count + ", total length: " + Profil.GesamtLaenge().ToString("0.000", CultureInfo.InvariantCulture));
+            Console.WriteLine("chainage of point " + Profil[1].m_csPunktnr + ": " + Profil.SchnittLaengeBis(Profil[1].m_csPunktnr).ToString("0.000", CultureInfo.InvariantCulture));
+            Console.WriteLine("heights: " + Zmin.ToString(CultureInfo.InvariantCulture) + " to " + Zmax.ToString(CultureInfo.InvariantCulture));
+            string Excel = Path.ChangeExtension(Path.GetFullPath(Path.GetFileName(args[0])), ".xls");
+            Console.WriteLine("saved as " + Excel + ": " + Profil.Save(Excel, true, CultureInfo.InvariantCulture));
+            var Gelesen = new CL_aldenorProfilePoly();
+            Console.WriteLine("read back: " + Gelesen.LoadFile(Excel, CultureInfo.InvariantCulture) + ", " + Gelesen.Count + " points, length " + Gelesen.GesamtLaenge().ToString("0.000", CultureInfo.InvariantCulture));
+
+            if (args.Length >= 5)
+            {
+                using (var DB = new aldenor.DataBase.CL_aldenorDB(args[1]))
+                {
+                    var Tabelle = new aldenor.Tools.CL_aldenorTypeTable();
+                    bool Geladen = Tabelle.LoadDB_ByColumn(DB, args[2], args[3], args[4], null);
+                    Console.WriteLine("type table from " + args[2] + ": " + Geladen);
+                    for (int i = 0; i < Tabelle.Count; i++)
+                        Console.WriteLine("  " + Tabelle[i].m_lId + " " + Tabelle[i].m_csBezeichnung);
+                }
+            }
+            return 0;
         }
 
         /// <summary>Records a protocol as a recording program would: a pass, its points, a second pass over them.</summary>
