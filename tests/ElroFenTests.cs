@@ -42,7 +42,8 @@ namespace Tests
         [Fact]
         public void The_dialog_lists_the_sites_and_ok_applies_the_picked_one_then_closes()
         {
-            Baustellen("Bahnhof", "Allee");
+            Baustellen("Bahnhof");
+            Directory.CreateDirectory(Site("Allee"));
             using (var dialog = new FRM_Dateihandling("de-DE", FRM_Dateihandling.Produkt.VA))
             {
                 Klick(dialog, "BTN_Baustelle");
@@ -53,6 +54,10 @@ namespace Tests
                 Assert.Equal("Bahnhof", dialog.Baustelle.Name);
                 Assert.Equal(PilotData.StandardGewerk, dialog.Baustelle.aktuellesGewerk.Name);
                 Assert.Equal("Bahnhof", Hilfe.Feld<Label>(dialog, "LBL_Baustelle").Text);
+                Klick(dialog, "BTN_Baustelle");
+                liste.SelectedItem = "Allee";
+                Klick(dialog, "BTN_OK");
+                Assert.Equal(PilotData.StandardGewerk, dialog.Baustelle.aktuellesGewerk.Name);
                 Klick(dialog, "BTN_OK");
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }

@@ -13,8 +13,8 @@ namespace ElroFen
     internal static class PilotData
     {
         /// <summary>
-        /// The first trade that BaustelleAnlegen gives a new site, since the dialog takes Gewerke[0]
-        /// of a chosen site.
+        /// The first trade of a site (BaustelleAnlegen, or reading a site that has none), since the
+        /// dialog takes Gewerke[0] of a chosen site.
         /// </summary>
         internal const string StandardGewerk = "Standard";
         private const string Protokoll = "VerdichterProtokoll.xml";
@@ -39,12 +39,13 @@ namespace ElroFen
             eineBaustelle.Lokalisierung = Datei(Ordner.Path, Ordner.Lokalisierung);
             eineBaustelle.Festpunkte = Datei(Ordner.Path, Ordner.Festpunkte);
             eineBaustelle.VerdichterProtokoll = Datei(Ordner.Path, File.Exists(Path.Combine(Ordner.Path, Protokoll)) ? Protokoll : "");
+            // A site always has a trade: one made outside the dialog (a recorded protocol) gets the
+            // first trade that BaustelleAnlegen gives, like the trade folders CL_Gewerk makes on access.
             string Gewerke = Path.Combine(Ordner.Path, "Gewerk");
-            if (Directory.Exists(Gewerke))
-            {
-                foreach (string einGewerk in Directory.GetDirectories(Gewerke).OrderBy(d => d, StringComparer.OrdinalIgnoreCase))
-                    eineBaustelle.Gewerke.Add(EinGewerkLesen(Name, Path.GetFileName(einGewerk)));
-            }
+            if (!Directory.Exists(Gewerke) || Directory.GetDirectories(Gewerke).Length == 0)
+                GewerkAnlegen(Name, StandardGewerk);
+            foreach (string einGewerk in Directory.GetDirectories(Gewerke).OrderBy(d => d, StringComparer.OrdinalIgnoreCase))
+                eineBaustelle.Gewerke.Add(EinGewerkLesen(Name, Path.GetFileName(einGewerk)));
             if (eineBaustelle.Gewerke.Count > 0)
                 eineBaustelle.aktuellesGewerk = eineBaustelle.Gewerke[0];
             return eineBaustelle;
