@@ -183,7 +183,7 @@ namespace TALLENIA
             m_vdDocument = vdFramedControl1.BaseControl.ActiveDocument;
             m_vdDocument.EnableAutoFocus = true;
 
-            m_vdDocument.Palette.Background = Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black;
+            m_vdDocument.Palette.Background = PlanHintergrund;
             m_vdDocument.ShowUCSAxis = false;
             m_vdDocument.EnableAutoGripOn = false;
 
@@ -221,11 +221,17 @@ namespace TALLENIA
             vdFramedControl2.Visible = false;
         }
 
+        /// <summary>The plan background of the settings (Parameter.HintergrundWeiss).</summary>
+        private System.Drawing.Color PlanHintergrund
+        {
+            get { return Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black; }
+        }
+
         private void ClearDrawing()
         {
             PlanGeladen = false;
             vdFramedControl1.BaseControl.ActiveDocument.New();
-            vdFramedControl1.BaseControl.ActiveDocument.Palette.Background = m_vdDocument.Palette.Background = Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black;
+            vdFramedControl1.BaseControl.ActiveDocument.Palette.Background = m_vdDocument.Palette.Background = PlanHintergrund;
             vdFramedControl1.BaseControl.ActiveDocument.Redraw(true);
             // Read again so m_vdDocument refers to the document now shown.
             m_vdDocument = vdFramedControl1.BaseControl.ActiveDocument;
@@ -336,7 +342,7 @@ namespace TALLENIA
             // Emptied again so the next plan opens into a blank scratch document.
             m_vdDocument_2.New();
             m_vdDocument.ShowUCSAxis = false;
-            m_vdDocument.Palette.Background = Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black;
+            m_vdDocument.Palette.Background = PlanHintergrund;
             SplashScreenClientLib.SplashScreenClient.Stop();
             m_vdDocument.CommandAction.Zoom("E", 0, 0);
         }
@@ -462,7 +468,7 @@ namespace TALLENIA
         {
             FRM_Settings frm = new FRM_Settings();
             frm.ShowDialog();
-            m_vdDocument.Palette.Background = Maincontroller.Daten.Parameter.HintergrundWeiss ? System.Drawing.Color.White : System.Drawing.Color.Black;
+            m_vdDocument.Palette.Background = PlanHintergrund;
         }
 
         private void BTN_Info_Click(object sender, EventArgs e)
