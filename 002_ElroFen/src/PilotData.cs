@@ -66,12 +66,12 @@ namespace ElroFen
             einGewerk.DGM1 = Datei(Path.Combine(Ordner.Path, "DGM1"), Ordner.Dgm1);
             einGewerk.DGM2 = Datei(Path.Combine(Ordner.Path, "DGM2"), Ordner.Dgm2);
             einGewerk.Absteckpunkte = Datei(Ordner.Path, File.Exists(Path.Combine(Ordner.Path, Ordner.Default_PointAndLines)) ? Ordner.Default_PointAndLines : Ordner.Absteckpunkte);
-            if (!string.IsNullOrEmpty(Ordner.Dxf))
+            if (!string.IsNullOrEmpty(Ordner.Dxf) && File.Exists(Path.Combine(Ordner.Path, Path.ChangeExtension(Ordner.Dxf, ".lay"))))
                 einGewerk.Layer = Datei(Ordner.Path, Path.ChangeExtension(Ordner.Dxf, ".lay"));
             einGewerk.LFG = Datei(Ordner.Path, Dateien(Ordner.Path, "*.lfg").Select(Path.GetFileName).LastOrDefault());
-            einGewerk.Ebene = Dateien(Path.Combine(Ordner.Path, "Ebene"), "*").Select(d => Datei(d, "")).ToList();
-            einGewerk.eigeneDGM = Dateien(Path.Combine(Ordner.Path, "EigeneDGM"), "*").Select(d => Datei(d, "")).ToList();
-            einGewerk.Media = Dateien(Path.Combine(Ordner.Path, "Medien"), "*").Select(d => Datei(d, "")).ToList();
+            einGewerk.Ebene = Dateien(Path.Combine(Ordner.Path, "Ebene"), "*").Select(d => new DateiPfad { Komplett = d }).ToList();
+            einGewerk.eigeneDGM = Dateien(Path.Combine(Ordner.Path, "EigeneDGM"), "*").Select(d => new DateiPfad { Komplett = d }).ToList();
+            einGewerk.Media = Dateien(Path.Combine(Ordner.Path, "Medien"), "*").Select(d => new DateiPfad { Komplett = d }).ToList();
             return einGewerk;
         }
 
@@ -119,9 +119,9 @@ namespace ElroFen
         /// </summary>
         public static bool EineDateiAnlegen(string Baustelle, string Gewerk, string Datei, string Tag)
         {
-            if (string.IsNullOrEmpty(Datei) || !File.Exists(Datei) || EineBaustelleLesen(Baustelle) == null)
-                return false;
             CL_Baustelle eineBaustelle = new CL_Baustelle(Baustelle);
+            if (string.IsNullOrEmpty(Datei) || !File.Exists(Datei) || string.IsNullOrEmpty(Baustelle) || !Directory.Exists(eineBaustelle.Path))
+                return false;
             CL_Gewerk einGewerk = GewerkOrdner(Baustelle, Gewerk);
             string Ziel;
             switch (Tag)
@@ -137,7 +137,7 @@ namespace ElroFen
                     Ziel = Path.Combine(eineBaustelle.Path, Path.GetFileName(Datei));
                     break;
                 default:
-                    if (EinGewerkLesen(Baustelle, Gewerk) == null)
+                    if (string.IsNullOrEmpty(Gewerk) || !Directory.Exists(einGewerk.Path))
                         return false;
                     switch (Tag)
                     {
@@ -217,7 +217,7 @@ namespace ElroFen
         private static DateiPfad Datei(string Ordner, string Name)
         {
             DateiPfad einePfad = new DateiPfad();
-            if (Name != null && (Name.Length > 0 || File.Exists(Ordner)))
+            if (!string.IsNullOrEmpty(Name))
                 einePfad.Komplett = Path.Combine(Ordner, Name);
             return einePfad;
         }

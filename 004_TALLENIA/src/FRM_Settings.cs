@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using obmeno.Util;
 
@@ -88,24 +89,8 @@ namespace TALLENIA
         {
             var gruppe = new GroupBox { Name = name, Text = text, Location = ort };
             gruppe.Controls.AddRange(inhalt);
-            gruppe.Size = new Size(Math.Max(200, 20 + MaxRechts(inhalt)), 20 + MaxUnten(inhalt));
+            gruppe.Size = new Size(Math.Max(200, 20 + inhalt.Max(c => c.Right)), 20 + inhalt.Max(c => c.Bottom));
             return gruppe;
-        }
-
-        private static int MaxRechts(Control[] inhalt)
-        {
-            int rechts = 0;
-            foreach (Control c in inhalt)
-                rechts = Math.Max(rechts, c.Right);
-            return rechts;
-        }
-
-        private static int MaxUnten(Control[] inhalt)
-        {
-            int unten = 0;
-            foreach (Control c in inhalt)
-                unten = Math.Max(unten, c.Bottom);
-            return unten;
         }
 
         private void Anzeigen(Parameter p)
