@@ -46,7 +46,11 @@ namespace Tests
             Directory.CreateDirectory(Site("Allee"));
             using (var dialog = new FRM_Dateihandling("de-DE", FRM_Dateihandling.Produkt.VA))
             {
-                Klick(dialog, "BTN_Baustelle");
+                dialog.Show();
+                var zeile = Hilfe.Feld<Panel>(dialog, "PNL_MitteUnten");
+                Assert.False(zeile.Visible);
+                Hilfe.Feld<Button>(dialog, "BTN_Baustelle").PerformClick();
+                Assert.True(zeile.Visible);
                 var liste = Hilfe.Feld<ListBox>(dialog, "LST_Auswahl");
                 Assert.Equal(new[] { "Allee", "Bahnhof" }, liste.Items.Cast<string>());
                 liste.SelectedItem = "Bahnhof";
@@ -54,6 +58,7 @@ namespace Tests
                 Assert.Equal("Bahnhof", dialog.Baustelle.Name);
                 Assert.Equal(PilotData.StandardGewerk, dialog.Baustelle.aktuellesGewerk.Name);
                 Assert.Equal("Bahnhof", Hilfe.Feld<Label>(dialog, "LBL_Baustelle").Text);
+                Assert.False(zeile.Visible);
                 Klick(dialog, "BTN_Baustelle");
                 liste.SelectedItem = "Allee";
                 Klick(dialog, "BTN_OK");
@@ -92,6 +97,9 @@ namespace Tests
                 Eintippen(dialog, "BTN_Neu", "Kanal");
                 Assert.True(Directory.Exists(Path.Combine(Site("Markt"), "Gewerk", "Kanal", "Medien")));
                 Assert.Equal(new[] { "Kanal", PilotData.StandardGewerk }, PilotData.EineBaustelleLesen("Markt").Gewerke.Select(g => g.Name));
+                Assert.Equal("Kanal", Hilfe.Feld<ListBox>(dialog, "LST_Auswahl").SelectedItem);
+                Klick(dialog, "BTN_OK");
+                Assert.Equal("Kanal", dialog.Baustelle.aktuellesGewerk.Name);
             }
         }
 
@@ -205,12 +213,16 @@ namespace Tests
             var config = new CL_UserConfig { Title = "Test", UserSymbolPath = "Symbole" };
             config.Baustelle = new CL_Baustelle("Allee");
             config.PointSymbol.SetToList("P1");
+            config.PointSymbol.SetToList("P2");
             string fehler = "";
             string datei = Path.GetFullPath("config.xml");
             Assert.True(config.SerializeXML(datei, ref fehler));
             CL_UserConfig gelesen = CL_UserConfig.DeserializeXML(datei, ref fehler);
             Assert.Equal("", fehler);
-            Assert.Equal(new[] { "Test", "Allee", "Symbole", "P1" }, new[] { gelesen.Title, gelesen.Baustelle.Name, gelesen.UserSymbolPath, gelesen.PointSymbol.LastPointSymbol.Single() });
+            Assert.Equal(new[] { "Test", "Allee", "Symbole" }, new[] { gelesen.Title, gelesen.Baustelle.Name, gelesen.UserSymbolPath });
+            Assert.Equal(new[] { "P2", "P1" }, gelesen.PointSymbol.getList_LastPointSymbol());
+            gelesen.PointSymbol.SetToList("P3");
+            Assert.Equal(new[] { "P3", "P2", "P1" }, gelesen.PointSymbol.LastPointSymbol);
 
             Assert.Equal("LastWorkConfig", CL_UserConfig.DeserializeXML(Path.GetFullPath("fehlt.xml"), ref fehler).Title);
             Assert.Equal("", fehler);
@@ -275,7 +287,7 @@ namespace Tests
             var linien = new CL_LastLineSymbol();
             linien.SetToList("L1");
             linien.SetToList("L2");
-            Assert.Equal(new[] { "L2", "L1" }, linien.Clone().getList_LastLineSymbol().Reverse());
+            Assert.Equal(new[] { "L2", "L1" }, linien.Clone().getList_LastLineSymbol());
         }
     }
 }

@@ -31,7 +31,7 @@ namespace ElroFen
         }
 
         /// <summary>
-        /// AddFirst reverses the stored order: stored [A, B, C] comes back as C, B, A. The internal
+        /// The stored order is kept: stored [A, B, C] comes back as A, B, C, newest first. The internal
         /// list itself is returned, so changes made by the caller carry into the next SetToList.
         /// </summary>
         public LinkedList<string> getList_LastPointSymbol()
@@ -41,7 +41,7 @@ namespace ElroFen
             foreach (string item in LastPointSymbol)
             {
                 if (PointList.Count < 9)
-                    PointList.AddFirst(item);
+                    PointList.AddLast(item);
             }
 
             return PointList;
@@ -111,7 +111,7 @@ namespace ElroFen
             foreach (string item in LastLineSymbol)
             {
                 if (LineList.Count < 9)
-                    LineList.AddFirst(item);
+                    LineList.AddLast(item);
             }
 
             return LineList;

@@ -377,6 +377,7 @@ namespace ElroFen
 		{
 			WelcheAuswahl = Auswahl.Baustelle;
 			BTN_Zurueck.Visible = true;
+			PNL_MitteUnten.Visible = true;
 			LST_Auswahl.Items.Clear();
 
 			List<Baustelle> alleBaustellen = PilotData.AlleBaustellenLesen();
@@ -399,6 +400,7 @@ namespace ElroFen
 		{
 			WelcheAuswahl = Auswahl.Gewerk;
 			BTN_Zurueck.Visible = true;
+			PNL_MitteUnten.Visible = true;
 			LST_Auswahl.Items.Clear();
 
 			if (m_Baustelle != null)
@@ -507,6 +509,8 @@ namespace ElroFen
 				PNL_Baustelle_Details.Visible = false;
 				PNL_Gewerk_Details.Visible = false;
 			}
+			// The row with New and Detail belongs to the open list.
+			PNL_MitteUnten.Visible = LST_Auswahl.Visible;
 		}
 
 		private void BTN_Detail_Click(Object sender, EventArgs e)
@@ -691,7 +695,8 @@ namespace ElroFen
 			{
 				PilotData.GewerkAnlegen(m_Baustelle.Name, BTN_DetailsGewerk_GewerkName.Text);
 				m_Gewerk = PilotData.EinGewerkLesen(m_Baustelle.Name, BTN_DetailsGewerk_GewerkName.Text);
-				LST_Auswahl.SelectedItem = m_Gewerk.Name;
+				// This reloads the trade list so the new trade appears and is selected.
+				BTN_Gewerk_Click(null, null);
 			}
 		}
 
