@@ -96,7 +96,7 @@ namespace Example
             string Datei = Path.GetFullPath(Path.Combine(@"C:\obmeno-pilot-data\current\Baustelle", Baustelle, "VerdichterProtokoll.xml"));
             Console.WriteLine("protocol: " + Datei);
             Console.WriteLine("data: " + Protokoll.DatenVorhanden);
-            foreach (var Vorgang in LandaTorDaten().Liste)
+            foreach (var Vorgang in obmeno.Util.Cl_XmlSerDeser<Daten>.DeserializeXMLFile(Datei).Liste)
                 Console.WriteLine(Vorgang.Key + ": " + Vorgang.Value.Verdichter + ", " + Vorgang.Value.Punkte.Count + " points");
             return 0;
         }
@@ -121,11 +121,6 @@ namespace Example
             var Gelesen = ElroFen.CL_UserConfig.DeserializeXML(Datei, ref Fehler);
             Console.WriteLine("read back: site '" + Gelesen.Baustelle.Name + "', last point symbols: " + string.Join(", ", Gelesen.PointSymbol.LastPointSymbol) + Fehler);
             return 0;
-        }
-
-        static Daten LandaTorDaten()
-        {
-            return obmeno.Util.Cl_XmlSerDeser<Daten>.DeserializeXMLFile(Path.Combine(@"C:\obmeno-pilot-data\current\Baustelle", "Musterbaustelle", "VerdichterProtokoll.xml"));
         }
     }
 }

@@ -140,6 +140,7 @@ namespace Tests
             var gelesen = CL_aldenorTypeTable.Deserialize("tabelle.xml");
             Assert.True(gelesen.MitAttribut);
             Assert.Equal(new object[] { "A", "B", "C" }, gelesen.AttributList.Cast<object>().Take(3));
+            Assert.Equal(new[] { "1:Sand", "2:Lehm", "3:Kies" }, Enumerable.Range(0, gelesen.Count).Select(i => gelesen[i].m_lId + ":" + gelesen[i].m_csBezeichnung));
             Assert.Null(CL_aldenorTypeTable.Deserialize("fehlt.xml"));
         }
 

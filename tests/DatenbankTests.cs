@@ -85,6 +85,12 @@ namespace Tests
 
             Assert.False(tabelle.LoadDBSql_ByColumn(m_DB, "SELECT count(*) FROM boden", "SELECT id, name FROM fehlt"));
             Assert.True(m_DB.VerbindungOk);
+
+            Assert.Equal(-1, m_DB.GetCount("SELECT count(*) FROM fehlt"));
+            tabelle.AddToList(9, 9, "alt");
+            Assert.True(tabelle.LoadDB_ByColumn(m_DB, "fehlt", "id", "name", null));
+            Assert.Equal(0, tabelle.Count);
+            Assert.True(m_DB.VerbindungOk);
         }
     }
 }

@@ -91,7 +91,7 @@ namespace Tests
             var haupt = new FRM_Main(true);
             Hilfe.Starten(haupt, () =>
             {
-                Klick(haupt, "PIC_Hilfe");
+                Hilfe.Feld<CustomButton>(haupt, "BTN_Hilfe").PerformClick();
                 var hilfe = Application.OpenForms.OfType<FRM_Hilfe_PDF>().Single();
                 Assert.EndsWith("VP_" + Maincontroller.Daten.Sprache.Code + ".pdf", hilfe.Datei);
                 Assert.Contains(hilfe.Datei, hilfe.Meldung.Text);

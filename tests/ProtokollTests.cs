@@ -26,8 +26,7 @@ namespace Tests
         {
             Hilfe.DatenLeeren();
             LandaTor.Maincontroller.Daten.Listen = new Daten();
-            typeof(Protokoll).GetField("m_linksOben", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new gPoint(0, 0));
-            typeof(Protokoll).GetField("m_rechtsUnten", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new gPoint(0, 0));
+            typeof(Protokoll).GetField("m_linksOben", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             return new Protokoll("Baustelle A", gewerk, plan, true, true, "de-DE");
         }
 
@@ -36,16 +35,16 @@ namespace Tests
             p.AddPunkt(1500, wertung > 50, 60, Protokoll.Mode.x1, DateTime.Now, new Point3D(x, y, z), 30, null, wertung);
         }
 
-        /// <summary>Two passes of two points each, written to the site's VerdichterProtokoll.xml.</summary>
-        internal static string ProtokollDatei()
+        /// <summary>Two passes of two points each, written to the site's VerdichterProtokoll.xml; x0 and y0 shift the points.</summary>
+        internal static string ProtokollDatei(double x0 = 0, double y0 = 0)
         {
             var p = Aufnahme(new vdDocument(), "");
             p.Vorgang("Walze 1", "M1", 1500, 2.0, 1.0, 0.3, 0.05, 0.1);
-            Punkt(p, 100, 100, 30);
-            Punkt(p, 110, 100, 60);
+            Punkt(p, x0 + 100, y0 + 100, 30);
+            Punkt(p, x0 + 110, y0 + 100, 60);
             p.Vorgang("Platte 2", "M2", 800, 0.9, 0.6, 0.3, 0.05, 0.1);
-            Punkt(p, 100, 120, 80);
-            Punkt(p, 10, 10, 90);
+            Punkt(p, x0 + 100, y0 + 120, 80);
+            Punkt(p, x0 + 10, y0 + 10, 90);
             string datei = Path.GetFullPath(Path.Combine(Ordner, "Baustelle A", "VerdichterProtokoll.xml"));
             string kopie = Path.GetFullPath("Protokoll.xml");
             File.Copy(datei, kopie, true);
@@ -90,8 +89,8 @@ namespace Tests
             Assert.Equal(-30, Math.Atan2(dy, dx) * 180 / Math.PI, 6);
 
             p.Zentrieren();
-            Assert.Equal(260, plan.Ansicht.Mitte.X, 0);
-            Assert.Equal(300, plan.Ansicht.Mitte.Y, 0);
+            Assert.Equal(510, plan.Ansicht.Mitte.X, 0);
+            Assert.Equal(600, plan.Ansicht.Mitte.Y, 0);
         }
 
         [Fact]
@@ -179,10 +178,15 @@ namespace Tests
                 Hilfe.Aufrufen(haupt, "BTN_Protokoll_Click", null, EventArgs.Empty);
                 Assert.All(figuren, f => Assert.False(f.Layer.Frozen));
 
-                // A second file replaces the panel and the drawing.
-                Oeffnen(haupt, datei);
+                // A second file replaces the panel and the drawing; centred, its points at survey coordinates fill the view.
+                TALLENIA.Maincontroller.Daten.Parameter.zentrieren = true;
+                Oeffnen(haupt, ProtokollDatei(500000, 5400000));
                 Assert.Equal(2, panel.Controls.Count);
-                Assert.Equal(3, Hilfe.Feld<vdDocument>(haupt, "m_vdDocument").Model.Entities.Count());
+                var ansicht = Hilfe.Feld<vdDocument>(haupt, "m_vdDocument").Ansicht;
+                var ecken = Hilfe.Feld<vdDocument>(haupt, "m_vdDocument").Model.Entities.Cast<vdPolyline>().SelectMany(f => f.VertexList).Select(ansicht.Bildschirm).ToList();
+                Assert.Equal(4 * 4, ecken.Count);
+                Assert.All(ecken, e => Assert.True(e.X >= 0 && e.Y >= 0 && e.X <= ansicht.Groesse.Width && e.Y <= ansicht.Groesse.Height, e.ToString()));
+                Assert.True(ecken.Max(e => e.Y) - ecken.Min(e => e.Y) > ansicht.Groesse.Height / 2);
             });
         }
 
@@ -205,6 +209,9 @@ namespace Tests
                 Assert.True(fenster.Visible);
                 Assert.Equal("Walze 1", fenster.Controls.Find("LBL_Verdichter_Wert", true)[0].Text);
                 Assert.Equal("60", fenster.Controls.Find("LBL_Bewertung_Wert", true)[0].Text);
+                // The first window fits its values and its OK button.
+                Assert.InRange(fenster.Controls.Find("BTN_OK", true)[0].Right, 0, fenster.ClientSize.Width);
+                Assert.InRange(fenster.Controls.Find("LBL_Aufnahme_Wert", true)[0].Right, 0, fenster.Width);
                 Assert.Equal(VdConstFill.VdFillModePattern, figur.HatchProperties.FillMode);
 
                 Hilfe.Aufrufen(fenster, "BTN_OK_Click", null, EventArgs.Empty);

@@ -77,12 +77,12 @@ namespace LandaTor
 
 
             BTN_OK.Size = new Size(45, 45);  //zur Sicherheit
-            // The 45 px size set above makes "- 22" centre the button. The extra 31 px leaves room
-            // for the rating bar.
-            BTN_OK.Location = new Point((ClientSize.Width / 2) - 22, OffsetPos + 25 + 6);
 
             this.Height = OffsetPos + 10 + 45 + 6 + 50;
             this.Width = rechts + 10;
+            // The 45 px size set above makes "- 22" centre the button in the narrowed window. The
+            // extra 31 px leaves room for the rating bar.
+            BTN_OK.Location = new Point((ClientSize.Width / 2) - 22, OffsetPos + 25 + 6);
 
             this.Invalidate();
         }
@@ -197,7 +197,7 @@ namespace LandaTor
 
         private void LBL_Alle_Wert_TextChanged(object sender, EventArgs e)
         {
-            LabelBreite = Math.Max(((Label)sender).Width, LabelBreite);
+            LabelBreite = Math.Max(((Label)sender).PreferredWidth, LabelBreite);
         }
 
         #endregion

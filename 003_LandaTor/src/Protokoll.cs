@@ -362,6 +362,7 @@ namespace LandaTor
         public static void AlleZeichnen()
         {
             Maincontroller.Daten.Plan.ShowHatches = true;
+            m_linksOben = null;
             foreach (var item in Maincontroller.Daten.Listen.Liste)
             {
                 Key = item.Key;
@@ -503,18 +504,18 @@ namespace LandaTor
         ///<summary>Wenn neuer Punkt außerhalb, dann grösseres Rechteck. Zur Optimierung des Zentrieren (zurück)</summary>
         private static void Ausserhalb(gPoint neuerPunkt)
         {
-            if (neuerPunkt.x < m_linksOben.x || neuerPunkt.y < m_linksOben.y)
+            // The window starts at the first drawn point and takes the smallest and largest x and y.
+            if (m_linksOben == null)
             {
                 m_linksOben = new gPoint(neuerPunkt);
-            }
-            if (neuerPunkt.x > m_rechtsUnten.x || neuerPunkt.y > m_rechtsUnten.y)
-            {
                 m_rechtsUnten = new gPoint(neuerPunkt);
             }
+            m_linksOben = new gPoint(Math.Min(neuerPunkt.x, m_linksOben.x), Math.Min(neuerPunkt.y, m_linksOben.y));
+            m_rechtsUnten = new gPoint(Math.Max(neuerPunkt.x, m_rechtsUnten.x), Math.Max(neuerPunkt.y, m_rechtsUnten.y));
         }
 
-        private static gPoint m_linksOben = new gPoint(0, 0);
-        private static gPoint m_rechtsUnten = new gPoint(0, 0);
+        private static gPoint m_linksOben;
+        private static gPoint m_rechtsUnten;
 
         public void PunktInfoAnzeigen(vdHandle vdHandle)
         {

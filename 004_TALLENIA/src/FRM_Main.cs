@@ -135,6 +135,7 @@ namespace TALLENIA
             // The top row runs left to right with Rand gaps: logo 139 wide at 6, help at 151, info
             // at 205, flag at 259.
             BTN_Hilfe.Location = new System.Drawing.Point(Rand + PIC_OBMENO.Width + Rand, Rand);
+            BTN_Hilfe.Visible = true;
             BTN_Info.Location = new System.Drawing.Point(Rand + PIC_OBMENO.Width + Rand + ButtonSize + Rand, Rand);
 
             PIC_Land.Location = new System.Drawing.Point(Rand + PIC_OBMENO.Width + Rand + ButtonSize + Rand + ButtonSize + Rand, Rand);

@@ -38,11 +38,19 @@ namespace aldenor.DataBase
             get { return m_clVerbindung != null && m_clVerbindung.State == ConnectionState.Open; }
         }
 
-        /// <summary>Runs a count statement and returns its value.</summary>
+        /// <summary>Runs a count statement and returns its value; -1 when it fails, the failure written to the log.</summary>
         public int GetCount(string csSqlCount)
         {
-            using (NpgsqlCommand clCmd = new NpgsqlCommand(csSqlCount, m_clVerbindung))
-                return Convert.ToInt32(clCmd.ExecuteScalar());
+            try
+            {
+                using (NpgsqlCommand clCmd = new NpgsqlCommand(csSqlCount, m_clVerbindung))
+                    return Convert.ToInt32(clCmd.ExecuteScalar());
+            }
+            catch (Exception e)
+            {
+                obmeno.Util.Logger.writeToLogFile("CL_aldenorDB.GetCount: " + e.Message);
+                return -1;
+            }
         }
 
         /// <summary>

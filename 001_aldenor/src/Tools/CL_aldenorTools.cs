@@ -334,7 +334,7 @@ namespace aldenor.Tools
         /// through m_nIndAttribut.
         /// </summary>
         internal bool m_bMitAttribut;
-        internal List<CL_aldenorTypeTableItem> m_liItems = null; // das eigentliche Set mit Items !!
+        public List<CL_aldenorTypeTableItem> m_liItems = null; // das eigentliche Set mit Items !!
 
         internal System.Collections.ArrayList m_liAttribut = null;	// (Dynamische) Liste von Attributen - 1:1 zur Liste m_liItems
 
@@ -1104,8 +1104,8 @@ namespace aldenor.Tools
         }
 
         /// <summary>
-        /// The XmlSerializer writes only public read/write members, so the internal m_liItems and
-        /// the private SQL text are not written. All errors are swallowed, and the caller cannot
+        /// The XmlSerializer writes only public read/write members, so the items in m_liItems are
+        /// written and the private SQL text is not. All errors are swallowed, and the caller cannot
         /// tell whether the file was written.
         /// </summary>
         public virtual void Serialize(string csFileName)
