@@ -504,14 +504,14 @@ namespace LandaTor
         ///<summary>Wenn neuer Punkt außerhalb, dann grösseres Rechteck. Zur Optimierung des Zentrieren (zurück)</summary>
         private static void Ausserhalb(gPoint neuerPunkt)
         {
-            // The window starts at the first drawn point and takes the smallest and largest x and y.
+            // The window starts at the first drawn point and takes the smallest and largest x, y and z.
             if (m_linksOben == null)
             {
                 m_linksOben = new gPoint(neuerPunkt);
                 m_rechtsUnten = new gPoint(neuerPunkt);
             }
-            m_linksOben = new gPoint(Math.Min(neuerPunkt.x, m_linksOben.x), Math.Min(neuerPunkt.y, m_linksOben.y));
-            m_rechtsUnten = new gPoint(Math.Max(neuerPunkt.x, m_rechtsUnten.x), Math.Max(neuerPunkt.y, m_rechtsUnten.y));
+            m_linksOben = new gPoint(Math.Min(neuerPunkt.x, m_linksOben.x), Math.Min(neuerPunkt.y, m_linksOben.y), Math.Min(neuerPunkt.z, m_linksOben.z));
+            m_rechtsUnten = new gPoint(Math.Max(neuerPunkt.x, m_rechtsUnten.x), Math.Max(neuerPunkt.y, m_rechtsUnten.y), Math.Max(neuerPunkt.z, m_rechtsUnten.z));
         }
 
         private static gPoint m_linksOben;
