@@ -116,7 +116,7 @@ namespace Tests
         [Fact]
         public void Long_presses_open_the_views_panel_and_the_orbit_window()
         {
-            string datei = ProtokollTests.ProtokollDatei();
+            string datei = ProtokollTests.ProtokollDatei(500000, 5400000);
             var haupt = Programm();
             Hilfe.Starten(haupt, () =>
             {
@@ -135,6 +135,10 @@ namespace Tests
                 var orbit = Application.OpenForms.OfType<FRM_Orbit>().Single();
                 ((Button)orbit.Controls.Find("Rechts", true)[0]).PerformClick();
                 Assert.Equal(Math.PI / 12, plan.Ansicht.DrehungZ, 10);
+                // The step turns about the view's centre, so the protocol at survey coordinates stays in view.
+                var ecken = plan.Model.Entities.Cast<VectorDraw.Professional.vdFigures.vdPolyline>().SelectMany(f => f.VertexList).Select(plan.Ansicht.Bildschirm).ToList();
+                Assert.InRange(ecken.Average(e => e.X), 0, plan.Ansicht.Groesse.Width);
+                Assert.InRange(ecken.Average(e => e.Y), 0, plan.Ansicht.Groesse.Height);
                 orbit.Close();
             });
         }

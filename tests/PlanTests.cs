@@ -1,9 +1,11 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using OBMENO_ExplorerSelect;
 using OBMENOMessageBoxen;
 using TALLENIA;
+using VectorDraw.Geometry;
 using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
@@ -14,13 +16,14 @@ namespace Tests
     /// <summary>J3 load a plan and J4 navigate, through FRM_Main's own handlers.</summary>
     public class PlanTests
     {
-        /// <summary>A small DXF: a line on layer Strasse, a closed polyline on layer Haus.</summary>
+        /// <summary>A small DXF: a line on layer Strasse (red in the layer table), a closed polyline on layer Haus (BYLAYER, no colour).</summary>
         public static string PlanSchreiben(string name, string layer = "Haus")
         {
             string datei = Path.GetFullPath(name);
-            File.WriteAllText(datei, string.Join("\n", "0", "SECTION", "2", "ENTITIES",
-                "0", "LINE", "8", "Strasse", "62", "1", "10", "0", "20", "0", "30", "0", "11", "100", "21", "0", "31", "0",
-                "0", "LWPOLYLINE", "8", layer, "62", "3", "90", "4", "70", "1", "10", "10", "20", "10", "10", "30", "20", "10", "10", "30", "20", "40", "10", "10", "20", "40",
+            File.WriteAllText(datei, string.Join("\n", "0", "SECTION", "2", "TABLES", "0", "TABLE", "2", "LAYER", "0", "LAYER", "2", "Strasse", "70", "0", "62", "1", "0", "ENDTAB", "0", "ENDSEC",
+                "0", "SECTION", "2", "ENTITIES",
+                "0", "LINE", "8", "Strasse", "10", "0", "20", "0", "30", "0", "11", "100", "21", "0", "31", "0",
+                "0", "LWPOLYLINE", "8", layer, "62", "256", "90", "4", "70", "1", "10", "10", "20", "10", "10", "30", "20", "10", "10", "30", "20", "40", "10", "10", "20", "40",
                 "0", "ENDSEC", "0", "EOF") + "\n");
             return datei;
         }
@@ -53,6 +56,9 @@ namespace Tests
                 Assert.Equal(2, figuren.Count);
                 Assert.Equal(new[] { "Strasse", "Haus" }, figuren.Select(f => f.Layer.Name));
                 Assert.Equal(VdConstPlineFlag.VdPlineFlagClosed, figuren[1].Flag);
+                // Colours by layer: the table's red, and 7 (white on the black background) where the layer has none.
+                Assert.Equal(Color.Red, vdControls.Ansichtsflaeche.Stiftfarbe(figuren[0].PenColor, Color.Black));
+                Assert.Equal(Color.White, vdControls.Ansichtsflaeche.Stiftfarbe(figuren[1].PenColor, Color.Black));
                 Assert.NotNull(plan.Layers.FindName("Haus"));
                 Assert.Empty(Hilfe.Feld<vdDocument>(haupt, "m_vdDocument_2").Model.Entities);
             });
@@ -92,6 +98,17 @@ namespace Tests
                 Hilfe.Aufrufen(haupt, "BTN_Karte_Zoom_Minus_Click", null, System.EventArgs.Empty);
                 Assert.Equal(0.9375 * vorher, plan.Ansicht.Massstab, 10);
             });
+        }
+
+        [Fact]
+        public void At_survey_coordinates_corners_keep_their_distance_on_screen()
+        {
+            var plan = new vdDocument();
+            plan.Ansicht.Groesse = new Size(400, 400);
+            plan.CommandAction.Zoom("E", new gPoint(499999, 5399999), new gPoint(500001, 5400001));
+            Assert.Equal(180, plan.Ansicht.Massstab, 6);
+            PointF a = plan.Ansicht.Bildschirm(new gPoint(500000, 5400000)), b = plan.Ansicht.Bildschirm(new gPoint(500000, 5400000.9));
+            Assert.Equal(0.9 * 180, a.Y - b.Y, 1);
         }
     }
 }

@@ -89,8 +89,8 @@ namespace Tests
             Assert.Equal(-30, Math.Atan2(dy, dx) * 180 / Math.PI, 6);
 
             p.Zentrieren();
-            Assert.Equal(510, plan.Ansicht.Mitte.X, 0);
-            Assert.Equal(600, plan.Ansicht.Mitte.Y, 0);
+            Assert.Equal(510, plan.Ansicht.Mitte.x, 0);
+            Assert.Equal(600, plan.Ansicht.Mitte.y, 0);
         }
 
         [Fact]

@@ -8,13 +8,16 @@ using VectorDraw.Professional.vdObjects;
 
 namespace OBMENO_VD_UserInterface
 {
-    /// <summary>A panel with a button for each view; a click sets that view and hides the panel.</summary>
+    /// <summary>
+    /// A panel with a button for each view, side by side so that it fits the program's bottom bar; a click sets
+    /// that view and hides the panel.
+    /// </summary>
     public class UC_Views : UserControl
     {
         public UC_Views()
         {
             Visible = false;
-            var fluss = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown };
+            var fluss = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.LeftToRight };
             foreach (string ansicht in Ansicht.Ansichten.Keys)
             {
                 var knopf = new Button { Name = ansicht, Text = ansicht.Substring(1), Size = new Size(70, 24) };
@@ -22,7 +25,7 @@ namespace OBMENO_VD_UserInterface
                 fluss.Controls.Add(knopf);
             }
             Controls.Add(fluss);
-            Size = new Size(80, 30 * Ansicht.Ansichten.Count);
+            Size = new Size(76 * Ansicht.Ansichten.Count, 30);
         }
 
         public bool IstPC { get; set; }
@@ -75,8 +78,7 @@ namespace OBMENO_VD_UserInterface
             var knopf = new Button { Name = name, Text = text, Location = ort, Size = new Size(45, 45) };
             knopf.Click += (s, e) =>
             {
-                plan.Ansicht.DrehungZ += drehung;
-                plan.Ansicht.Neigung += neigung;
+                plan.Ansicht.Drehen(plan, drehung, neigung);
                 plan.Redraw(true);
             };
             Controls.Add(knopf);

@@ -47,6 +47,9 @@ namespace VectorDraw.Professional.vdPrimaries
         public string Name { get; set; }
 
         public bool Frozen { get; set; }
+
+        /// <summary>The layer's DXF colour number, the colour of its figures that have none of their own.</summary>
+        internal int Farbe = 7;
     }
 
     /// <summary>The figures of one layout, in drawing order; deleted figures are left out.</summary>

@@ -212,12 +212,9 @@ namespace vdControls
             int dx = e.X - m_Letzter.X, dy = e.Y - m_Letzter.Y;
             m_Letzter = e.Location;
             if (m_Dokument.LaufendeAktion == Aktion.Pan)
-                ansicht.Mitte = new PointF((float)(ansicht.Mitte.X - dx / ansicht.Massstab), (float)(ansicht.Mitte.Y + dy / ansicht.Massstab));
+                ansicht.Mitte = new gPoint(ansicht.Mitte.x - dx / ansicht.Massstab, ansicht.Mitte.y + dy / ansicht.Massstab);
             else if (m_Dokument.LaufendeAktion == Aktion.Orbit)
-            {
-                ansicht.DrehungZ += dx * 0.01;
-                ansicht.Neigung += dy * 0.01;
-            }
+                ansicht.Drehen(m_Dokument, dx * 0.01, dy * 0.01);
             else
                 return;
             m_Dokument.Redraw(true);
@@ -296,7 +293,7 @@ namespace vdControls
                     schritt *= faktor;
                     break;
                 }
-            double links = ansicht.Mitte.X - ansicht.Groesse.Width / 2.0 / ansicht.Massstab;
+            double links = ansicht.Mitte.x - ansicht.Groesse.Width / 2.0 / ansicht.Massstab;
             for (double wert = Math.Ceiling(links / schritt) * schritt; ; wert += schritt)
             {
                 float x = (float)((wert - links) * ansicht.Massstab);

@@ -236,7 +236,10 @@ namespace VectorDraw.Professional.vdObjects
         }
     }
 
-    /// <summary>The view of a document: centre and scale in the projected plane, turn about Z and tilt.</summary>
+    /// <summary>
+    /// The view of a document: centre and scale in the projected plane, turn about Z and tilt. Centre and
+    /// projection stay in double, so that survey coordinates keep their precision until the centre is taken off.
+    /// </summary>
     internal class Ansicht
     {
         /// <summary>Named views: turn about Z and tilt, in radians.</summary>
@@ -250,23 +253,45 @@ namespace VectorDraw.Professional.vdObjects
         };
 
         internal double Massstab = 1;
-        internal PointF Mitte = PointF.Empty;
+        internal gPoint Mitte = new gPoint();
         internal double DrehungZ;
         internal double Neigung;
         internal Size Groesse = new Size(100, 100);
 
-        internal PointF Projektion(gPoint p)
+        /// <summary>The point in the projected plane (x, y) with its depth along the view (z): a turn of the world.</summary>
+        internal gPoint Projektion(gPoint p)
         {
             double cos = Math.Cos(DrehungZ), sin = Math.Sin(DrehungZ);
             double x = p.x * cos - p.y * sin;
             double y = p.x * sin + p.y * cos;
-            return new PointF((float)x, (float)(y * Math.Cos(Neigung) + p.z * Math.Sin(Neigung)));
+            return new gPoint(x, y * Math.Cos(Neigung) + p.z * Math.Sin(Neigung), p.z * Math.Cos(Neigung) - y * Math.Sin(Neigung));
+        }
+
+        /// <summary>The world point of a projected one (the inverse of Projektion).</summary>
+        internal gPoint Welt(gPoint q)
+        {
+            double y = q.y * Math.Cos(Neigung) - q.z * Math.Sin(Neigung);
+            double cos = Math.Cos(DrehungZ), sin = Math.Sin(DrehungZ);
+            return new gPoint(q.x * cos + y * sin, y * cos - q.x * sin, q.y * Math.Sin(Neigung) + q.z * Math.Cos(Neigung));
         }
 
         internal PointF Bildschirm(gPoint p)
         {
-            PointF q = Projektion(p);
-            return new PointF((float)(Groesse.Width / 2.0 + (q.X - Mitte.X) * Massstab), (float)(Groesse.Height / 2.0 - (q.Y - Mitte.Y) * Massstab));
+            gPoint q = Projektion(p);
+            return new PointF((float)(Groesse.Width / 2.0 + (q.x - Mitte.x) * Massstab), (float)(Groesse.Height / 2.0 - (q.y - Mitte.y) * Massstab));
+        }
+
+        /// <summary>
+        /// Turns the view about the point at its centre, at the depth of the middle of what is shown, so that
+        /// point stays where it is on the screen (orbit by mouse and by the orbit window).
+        /// </summary>
+        internal void Drehen(vdDocument dokument, double drehung, double neigung)
+        {
+            var tiefen = dokument.Sichtbare().SelectMany(Eckpunkte).Select(p => Projektion(p).z).ToList();
+            gPoint drehpunkt = Welt(new gPoint(Mitte.x, Mitte.y, tiefen.Count == 0 ? 0 : (tiefen.Min() + tiefen.Max()) / 2));
+            DrehungZ += drehung;
+            Neigung += neigung;
+            Mitte = Projektion(drehpunkt);
         }
 
         internal void Einpassen(vdDocument dokument)
@@ -274,13 +299,13 @@ namespace VectorDraw.Professional.vdObjects
             var punkte = dokument.Sichtbare().SelectMany(Eckpunkte).Select(Projektion).ToList();
             if (punkte.Count == 0)
                 return;
-            Einpassen(new PointF(punkte.Min(p => p.X), punkte.Min(p => p.Y)), new PointF(punkte.Max(p => p.X), punkte.Max(p => p.Y)));
+            Einpassen(new gPoint(punkte.Min(p => p.x), punkte.Min(p => p.y)), new gPoint(punkte.Max(p => p.x), punkte.Max(p => p.y)));
         }
 
-        internal void Einpassen(PointF a, PointF b)
+        internal void Einpassen(gPoint a, gPoint b)
         {
-            double breite = Math.Abs(b.X - a.X), hoehe = Math.Abs(b.Y - a.Y);
-            Mitte = new PointF((a.X + b.X) / 2, (a.Y + b.Y) / 2);
+            double breite = Math.Abs(b.x - a.x), hoehe = Math.Abs(b.y - a.y);
+            Mitte = new gPoint((a.x + b.x) / 2, (a.y + b.y) / 2);
             if (breite == 0 && hoehe == 0)
                 return;
             Massstab = 0.9 * Math.Min(breite == 0 ? double.MaxValue : Groesse.Width / breite, hoehe == 0 ? double.MaxValue : Groesse.Height / hoehe);
@@ -414,7 +439,10 @@ namespace VectorDraw.Professional.vdObjects
         }
     }
 
-    /// <summary>The DXF subset of this stand-in: group codes 0, 8, 62, 10/20/30, 11/21/31 and 70.</summary>
+    /// <summary>
+    /// The DXF subset of this stand-in: the layers' colours (TABLES, LAYER: 2 and 62) and, of the figures, group
+    /// codes 0, 8, 62, 10/20/30, 11/21/31 and 70. A figure without 62, or with 256 (BYLAYER), takes its layer's colour.
+    /// </summary>
     internal static class Dxf
     {
         private static readonly Color[] AciFarben = { Color.Black, Color.Red, Color.Yellow, Color.Lime, Color.Cyan, Color.Blue, Color.Magenta, Color.Black, Color.Gray, Color.LightGray };
@@ -424,6 +452,15 @@ namespace VectorDraw.Professional.vdObjects
             var paare = new List<KeyValuePair<int, string>>();
             for (int i = 0; i + 1 < zeilen.Length; i += 2)
                 paare.Add(new KeyValuePair<int, string>(int.Parse(zeilen[i].Trim(), CultureInfo.InvariantCulture), zeilen[i + 1].Trim()));
+            for (int i = 0; i < paare.Count; i++)
+                if (paare[i].Key == 0 && paare[i].Value == "LAYER")
+                {
+                    var eintrag = paare.Skip(i + 1).TakeWhile(p => p.Key != 0).ToList();
+                    var name = eintrag.FirstOrDefault(p => p.Key == 2).Value;
+                    var farbe = eintrag.FirstOrDefault(p => p.Key == 62).Value;
+                    if (name != null && farbe != null)
+                        dokument.Layers.Add(name).Farbe = Math.Abs(int.Parse(farbe, CultureInfo.InvariantCulture));
+                }
             int start = paare.FindIndex(p => p.Key == 2 && p.Value == "ENTITIES");
             if (start < 0)
                 return;
@@ -441,7 +478,7 @@ namespace VectorDraw.Professional.vdObjects
 
         private static vdPolyline Figur(vdDocument dokument, string typ, List<KeyValuePair<int, string>> gruppen)
         {
-            var linie = new vdPolyline(dokument);
+            var linie = new vdPolyline(dokument) { PenColor = null };
             gPoint punkt = null;
             foreach (var g in gruppen)
             {
@@ -451,7 +488,7 @@ namespace VectorDraw.Professional.vdObjects
                 switch (g.Key)
                 {
                     case 8: linie.Layer = dokument.Layers.Add(g.Value); break;
-                    case 62: linie.PenColor = new vdColor(AciFarben[Math.Abs((int)zahl) % AciFarben.Length]) { Aci = (int)zahl }; break;
+                    case 62: linie.PenColor = zahl == 256 ? null : AciFarbe((int)zahl); break;
                     case 70: if (((int)zahl & 1) == 1) linie.Flag = VdConstPlineFlag.VdPlineFlagClosed; break;
                     case 10:
                     case 11: linie.VertexList.Add(punkt = new gPoint(zahl, 0, 0)); break;
@@ -461,7 +498,14 @@ namespace VectorDraw.Professional.vdObjects
                     case 31: punkt.z = zahl; break;
                 }
             }
+            if (linie.PenColor == null)
+                linie.PenColor = AciFarbe(linie.Layer.Farbe);
             return linie;
+        }
+
+        private static vdColor AciFarbe(int aci)
+        {
+            return new vdColor(AciFarben[Math.Abs(aci) % AciFarben.Length]) { Aci = aci };
         }
 
         internal static string Schreiben(vdDocument dokument)
