@@ -92,6 +92,20 @@ namespace Tests
             Assert.All(gelesen, p => Assert.True(p.m_bOrgPkt));
         }
 
+        [Fact]
+        public void A_failed_excel_save_keeps_the_previous_file()
+        {
+            Assert.True(Profil().Save("alt.xls", true, CultureInfo.InvariantCulture));
+            // An .xls sheet holds 65536 rows, and this profile needs two more for its header.
+            var lang = new CL_aldenorProfilePoly();
+            for (int i = 0; i < 65535; i++)
+                lang.Add(new aldenorPointCut3D(new Point3D(i, 0, 0), 0, true));
+            Assert.False(lang.Save("alt.xls", true, CultureInfo.InvariantCulture));
+            var gelesen = new CL_aldenorProfilePoly();
+            Assert.True(gelesen.LoadFile("alt.xls", CultureInfo.InvariantCulture));
+            Assert.Equal(new[] { "1", "2", "3" }, gelesen.Select(p => p.m_csPunktnr));
+        }
+
         [Theory]
         [InlineData("undef.txt")]
         [InlineData("undef.xls")]
@@ -142,6 +156,19 @@ namespace Tests
             Assert.Equal(new object[] { "A", "B", "C" }, gelesen.AttributList.Cast<object>().Take(3));
             Assert.Equal(new[] { "1:Sand", "2:Lehm", "3:Kies" }, Enumerable.Range(0, gelesen.Count).Select(i => gelesen[i].m_lId + ":" + gelesen[i].m_csBezeichnung));
             Assert.Null(CL_aldenorTypeTable.Deserialize("fehlt.xml"));
+            Assert.ThrowsAny<IOException>(() => tabelle.Serialize(Path.Combine("fehlt", "tabelle.xml")));
+
+            // An item without an attribute has none, and deleting it leaves the others' attributes.
+            tabelle.AddToList(5, 50, "Ton");
+            Assert.Null(tabelle.GetAttribut(tabelle.GetIndex(5)));
+            Assert.True(tabelle.DelItemList(tabelle.GetIndex(5)));
+            Assert.Equal("A", tabelle.GetAttribut(tabelle.GetIndex(3)));
+
+            // A cleared table takes attributes again, and a copy keeps them.
+            tabelle.Clear();
+            Assert.True(tabelle.AddToList(6, 60, "Fels", (object)"D"));
+            Assert.True(tabelle.MitAttribut);
+            Assert.Equal("D", new CL_aldenorTypeTable(tabelle).GetAttribut(0));
         }
 
         [Fact]
@@ -162,7 +189,7 @@ namespace Tests
         [Fact]
         public void An_ini_file_is_searched_by_section_and_key_from_its_top()
         {
-            File.WriteAllText("test.ini", "; Kommentar [Pfade]\n[Farben]\nRot=1\n[Pfade]\n; Daten\nDaten=C:\\x\nPlaene=C:\\y\n[Ende]\n");
+            File.WriteAllText("test.ini", "; Kommentar [Pfade]\n[Farben]\nRot=1\n[Pfade]\n; Daten\nDaten=C:\\x\nPlaene=C:\\y\n[Ende]\n; Leer\n\nx\n");
             using (var leser = new StreamReader("test.ini"))
             {
                 Assert.True(CL_aldenorIO.LocateIniFile(leser, "[Pfade]", "Plaene"));
@@ -171,6 +198,10 @@ namespace Tests
                 Assert.Equal("Daten=C:\\x", zeile);
                 Assert.False(CL_aldenorIO.LocateIniFile(leser, "[Fehlt]", null));
                 Assert.False(CL_aldenorIO.LocateIniFile(leser, "[Farben]", "Blau"));
+                // An empty line after a comment is data too.
+                Assert.True(CL_aldenorIO.LocateIniFile(leser, "[Ende]", null));
+                Assert.True(CL_aldenorIO.NextLineIniFile(leser, out zeile));
+                Assert.Equal("", zeile);
             }
         }
 

@@ -145,18 +145,23 @@ namespace aldenor.GEO
 					sheet[i + 2, 3].Value = this[i].m_clPoint.Z;
 				}
 
-				if (System.IO.File.Exists(m_csFileName))
-					System.IO.File.Delete(m_csFileName);
+				// Written under a name of its own first, so a failed save keeps the previous file.
+				string csNeu = System.IO.Path.ChangeExtension(m_csFileName, ".neu" + System.IO.Path.GetExtension(m_csFileName));
 
 				try
 				{
 					xls.Sheets.SelectedIndex = 0;
-					xls.Save(m_csFileName);
+					xls.Save(csNeu);
 				}
 				catch
 				{
+					System.IO.File.Delete(csNeu);
 					return false;
 				}
+
+				if (System.IO.File.Exists(m_csFileName))
+					System.IO.File.Delete(m_csFileName);
+				System.IO.File.Move(csNeu, m_csFileName);
 			}
 			catch
 			{
@@ -201,18 +206,23 @@ namespace aldenor.GEO
 					sheet[i + 2, 3].Value = dZ;
 				}
 
-				if (System.IO.File.Exists(m_csFileName))
-					System.IO.File.Delete(m_csFileName);
+				// Written under a name of its own first, so a failed save keeps the previous file.
+				string csNeu = System.IO.Path.ChangeExtension(m_csFileName, ".neu" + System.IO.Path.GetExtension(m_csFileName));
 
 				try
 				{
 					xls.Sheets.SelectedIndex = 0;
-					xls.Save(m_csFileName);
+					xls.Save(csNeu);
 				}
 				catch
 				{
+					System.IO.File.Delete(csNeu);
 					return false;
 				}
+
+				if (System.IO.File.Exists(m_csFileName))
+					System.IO.File.Delete(m_csFileName);
+				System.IO.File.Move(csNeu, m_csFileName);
 			}
 			catch
 			{
@@ -256,18 +266,23 @@ namespace aldenor.GEO
 						sheet[i + 2, 3].Value = this[i].m_dZinterpoliert;
 				}
 				
-				if (System.IO.File.Exists(m_csFileName))
-					System.IO.File.Delete(m_csFileName);
+				// Written under a name of its own first, so a failed save keeps the previous file.
+				string csNeu = System.IO.Path.ChangeExtension(m_csFileName, ".neu" + System.IO.Path.GetExtension(m_csFileName));
 
 				try
 				{
 					xls.Sheets.SelectedIndex = 0;
-					xls.Save(m_csFileName);
+					xls.Save(csNeu);
 				}
 				catch
 				{
+					System.IO.File.Delete(csNeu);
 					return false;
 				}
+
+				if (System.IO.File.Exists(m_csFileName))
+					System.IO.File.Delete(m_csFileName);
+				System.IO.File.Move(csNeu, m_csFileName);
 			}
 			catch
 			{
@@ -340,22 +355,27 @@ namespace aldenor.GEO
 			if (sw == null)
 				return false;
 
-			for (int i = 0; i < this.Count; i++)
+			try
 			{
-				if (!this[i].m_bOrgPkt)
+				for (int i = 0; i < this.Count; i++)
 				{
-					iCnt++;
-					this[i].m_csPunktnr = "P_" + iCnt.ToString();
+					if (!this[i].m_bOrgPkt)
+					{
+						iCnt++;
+						this[i].m_csPunktnr = "P_" + iCnt.ToString();
+					}
+
+					// G18 keeps enough digits for the doubles to be read back without loss; the
+					// culture sets the decimal mark, which must match the one used by LoadFile.
+					cLine = string.Format(clIO_CultureInfo, "{0,-15}  {1, 24:G18}  {2, 24:G18}  {3, 24:G18}",
+						this[i].m_csPunktnr, this[i].m_clPoint.X, this[i].m_clPoint.Y, this[i].m_clPoint.Z);
+					sw.WriteLine(cLine);
 				}
-
-				// G18 keeps enough digits for the doubles to be read back without loss; the
-				// culture sets the decimal mark, which must match the one used by LoadFile.
-				cLine = string.Format(clIO_CultureInfo, "{0,-15}  {1, 24:G18}  {2, 24:G18}  {3, 24:G18}",
-					this[i].m_csPunktnr, this[i].m_clPoint.X, this[i].m_clPoint.Y, this[i].m_clPoint.Z);
-				sw.WriteLine(cLine);
 			}
-
-			sw.Close();
+			finally
+			{
+				sw.Close();
+			}
 
 			return true;
 		}
@@ -370,25 +390,30 @@ namespace aldenor.GEO
 			if (sw == null)
 				return false;
 
-			for (int i = 0; i < this.Count; i++)
+			try
 			{
-				if (!this[i].m_bOrgPkt)
+				for (int i = 0; i < this.Count; i++)
 				{
-					iCnt++;
-					this[i].m_csPunktnr = "P_" + iCnt.ToString();
+					if (!this[i].m_bOrgPkt)
+					{
+						iCnt++;
+						this[i].m_csPunktnr = "P_" + iCnt.ToString();
+					}
+
+					if (bOrg)
+						dZ = this[i].m_clPoint.Z;
+					else
+						dZ = this[i].m_dZinterpoliert;
+
+					cLine = string.Format(clIO_CultureInfo, "{0,-15}  {1, 24:G18}  {2, 24:G18}  {3, 24:G18}",
+						this[i].m_csPunktnr, this[i].m_clPoint.X, this[i].m_clPoint.Y, dZ);
+					sw.WriteLine(cLine);
 				}
-
-				if (bOrg)
-					dZ = this[i].m_clPoint.Z;
-				else
-					dZ = this[i].m_dZinterpoliert;
-
-				cLine = string.Format(clIO_CultureInfo, "{0,-15}  {1, 24:G18}  {2, 24:G18}  {3, 24:G18}",
-					this[i].m_csPunktnr, this[i].m_clPoint.X, this[i].m_clPoint.Y, dZ);
-				sw.WriteLine(cLine);
 			}
-
-			sw.Close();
+			finally
+			{
+				sw.Close();
+			}
 
 			return true;
 		}
@@ -402,25 +427,30 @@ namespace aldenor.GEO
 			if (sw == null)
 				return false;
 
-			for (int i = 0; i < this.Count; i++)
+			try
 			{
-				if (!this[i].m_bOrgPkt)
+				for (int i = 0; i < this.Count; i++)
 				{
-					iCnt++;
-					this[i].m_csPunktnr = "P_" + iCnt.ToString();
+					if (!this[i].m_bOrgPkt)
+					{
+						iCnt++;
+						this[i].m_csPunktnr = "P_" + iCnt.ToString();
+					}
+
+					if (this[i].m_dZinterpoliert >= dNotInterpoliert)
+						cLine = string.Format(clIO_CultureInfo, "{0,-15}  {1, 24:G18}  {2, 24:G18}  *undef*",
+							this[i].m_csPunktnr, this[i].m_clPoint.X, this[i].m_clPoint.Y);
+					else
+						cLine = string.Format(clIO_CultureInfo, "{0,-15}  {1, 24:G18}  {2, 24:G18}  {3, 24:G18}",
+							this[i].m_csPunktnr, this[i].m_clPoint.X, this[i].m_clPoint.Y, this[i].m_dZinterpoliert);
+
+					sw.WriteLine(cLine);
 				}
-
-				if (this[i].m_dZinterpoliert >= dNotInterpoliert)
-					cLine = string.Format(clIO_CultureInfo, "{0,-15}  {1, 24:G18}  {2, 24:G18}  *undef*",
-						this[i].m_csPunktnr, this[i].m_clPoint.X, this[i].m_clPoint.Y);
-				else
-					cLine = string.Format(clIO_CultureInfo, "{0,-15}  {1, 24:G18}  {2, 24:G18}  {3, 24:G18}",
-						this[i].m_csPunktnr, this[i].m_clPoint.X, this[i].m_clPoint.Y, this[i].m_dZinterpoliert);
-
-				sw.WriteLine(cLine);
 			}
-
-			sw.Close();
+			finally
+			{
+				sw.Close();
+			}
 
 			return true;
 		}

@@ -94,7 +94,7 @@ namespace aldenor.Tools
                 // A line is skipped only when its first character is ';'. An empty line is
                 // returned as valid data with true, and the loop stops at the first non-comment
                 // line, so an empty line after comments also ends the loop as valid data.
-                while (csZeile[0] == ';')
+                while (csZeile.StartsWith(";"))
                 {
                     csZeile = clReader.ReadLine();
                     if (csZeile == null) return (false);
@@ -123,7 +123,7 @@ namespace aldenor.Tools
             if (csZeile == null) return (bActFound);
 
             // Main_Titel, SubItem lokalisieren
-            while (!clReader.EndOfStream)
+            while (csZeile != null)
             {
                 // kommentiert ?
                 if (csZeile.StartsWith(";"))
@@ -152,7 +152,7 @@ namespace aldenor.Tools
                 // erst mal wieder löschen
                 bActFound = false;
 
-                while (!clReader.EndOfStream)
+                while (csZeile != null)
                 {
                     // kommentiert ?
                     if (csZeile.StartsWith(";"))
@@ -274,8 +274,7 @@ namespace aldenor.Tools
 
             m_bSelected = false;
             m_nFlag = 0;
-            // -1 means "no attribute". GetAttribut would index m_liAttribut with -1 and throw for
-            // such items.
+            // -1 means "no attribute"; GetAttribut gives null for such items.
             m_nIndAttribut = -1; // alt 26.11.: hatte keinen Defaultwert
         }
 
@@ -468,7 +467,7 @@ namespace aldenor.Tools
         public void Clear()
         {
             m_liItems.Clear();
-            if (m_liAttribut != null) m_liAttribut.Clear();
+            m_liAttribut = null;
             // The flag is also reset, so a cleared table accepts a first attributed item again
             // through AddToList with an attribute.
             m_bMitAttribut = false;
@@ -535,7 +534,7 @@ namespace aldenor.Tools
             if (nIndex >= Count)
                 return (false);
 
-            // Removing the last item goes through Clear, so the attribute list is emptied and
+            // Removing the last item goes through Clear, so the attribute list is dropped and
             // MitAttribut becomes false together.
             if (Count == 1)
                 Clear();            // geht damit das m_liAttributList mit gelöscht ist
@@ -549,7 +548,7 @@ namespace aldenor.Tools
                     // When the attribute index equals Count-1, the attribute is not removed and no
                     // index is shifted. The slot stays in m_liAttribut, and item indexes still
                     // point to the correct entries.
-                    if (lAktIndAttribut != (Count - 1))
+                    if (lAktIndAttribut >= 0 && lAktIndAttribut != (Count - 1))
                     {
                         m_liAttribut.RemoveAt(lAktIndAttribut);
                         // und jetzt alle Items wieder RichtAufs Attribut-Index richten...
@@ -963,9 +962,9 @@ namespace aldenor.Tools
                 return (null);
             else
             {
-                // An item without an attribute has the index -1, and ArrayList then throws
-                // ArgumentOutOfRangeException.
+                // An item without an attribute has the index -1 and no attribute.
                 int nAttIdx = this[nIndex].m_nIndAttribut;
+                if (nAttIdx < 0) return (null);
                 return (m_liAttribut[nAttIdx]);
             }
         }
@@ -1105,8 +1104,7 @@ namespace aldenor.Tools
 
         /// <summary>
         /// The XmlSerializer writes only public read/write members, so the items in m_liItems are
-        /// written and the private SQL text is not. All errors are swallowed, and the caller cannot
-        /// tell whether the file was written.
+        /// written and the private SQL text is not. An error is passed on to the caller.
         /// </summary>
         public virtual void Serialize(string csFileName)
         {
@@ -1128,6 +1126,7 @@ namespace aldenor.Tools
                 {
                     string csMsg2 = eExc.InnerException.Message;
                 }
+                throw;
             }
             finally
             {
