@@ -53,7 +53,14 @@ namespace Tests
                 Assert.True(zeile.Visible);
                 var liste = Hilfe.Feld<ListBox>(dialog, "LST_Auswahl");
                 Assert.Equal(new[] { "Allee", "Bahnhof" }, liste.Items.Cast<string>());
+                // Nothing picked, nothing applied; Detail shows the picked site.
+                Klick(dialog, "BTN_OK");
+                Assert.Null(dialog.Baustelle);
+                Klick(dialog, "BTN_Baustelle");
                 liste.SelectedItem = "Bahnhof";
+                Klick(dialog, "BTN_Detail");
+                Assert.Equal("Bahnhof", Hilfe.Feld<Button>(dialog, "BTN_DetailsBaustelle_Name").Text);
+                Klick(dialog, "BTN_Zurueck");
                 Klick(dialog, "BTN_OK");
                 Assert.Equal("Bahnhof", dialog.Baustelle.Name);
                 Assert.Equal(PilotData.StandardGewerk, dialog.Baustelle.aktuellesGewerk.Name);
@@ -75,6 +82,9 @@ namespace Tests
             using (var dialog = new FRM_Dateihandling("de-DE", FRM_Dateihandling.Produkt.LOC, "Allee", PilotData.StandardGewerk))
             {
                 Klick(dialog, "BTN_Baustelle");
+                // A cancelled keyboard makes no site and keeps the loaded one.
+                Hilfe.MitDialog<neueTastatur>(t => t.Close(), () => Klick(dialog, "BTN_Neu"));
+                Assert.Equal("Allee", dialog.Baustelle.Name);
                 Eintippen(dialog, "BTN_Neu", "Markt");
                 Assert.True(Directory.Exists(Path.Combine(Site("Markt"), "Gewerk", PilotData.StandardGewerk, "DGM1")));
                 Assert.Contains("Markt", Hilfe.Feld<ListBox>(dialog, "LST_Auswahl").Items.Cast<string>());
@@ -234,7 +244,8 @@ namespace Tests
         [Fact]
         public void Folder_scans_stores_and_copies_of_sites_and_trades()
         {
-            Baustellen("Allee");
+            // The last site made is the one in the user configuration.
+            Baustellen("Allee", "Birke");
             string ordner = Site("Allee");
             File.WriteAllText(Path.Combine(ordner, "a.koo"), "");
             File.WriteAllText(Path.Combine(ordner, "b.utm"), "");
@@ -244,6 +255,7 @@ namespace Tests
 
             var gewerk = new CL_Gewerk();
             gewerk.Create(ordner, "Kanal");
+            Assert.True(Directory.Exists(Path.Combine(gewerk.Path, "Medien")));
             File.WriteAllText("p.dxf", "");
             File.WriteAllText("g.dg1", "");
             gewerk.StoreFilesInDirectory(null, Path.GetFullPath("g.dg1"), null, Path.GetFullPath("p.dxf"), null);

@@ -124,8 +124,8 @@ namespace ElroFen
         }
 
         /// <summary>
-        /// Built from Name under DefaultPath. Ebene_Path, DGM_Path, Root_FilePath and the file
-        /// copies use Path instead. Both agree only when Path was built for the same site and name.
+        /// Built from Name under DefaultPath. The subfolders, Root_FilePath and the file copies use
+        /// Path instead. Both agree only when Path was built for the same site and name.
         /// </summary>
         internal string GewerkPath
         {
@@ -165,7 +165,7 @@ namespace ElroFen
         {
             get
             {
-                string csDGM1 = System.IO.Path.Combine(GewerkPath, "DGM1");
+                string csDGM1 = System.IO.Path.Combine(Path, "DGM1");
                 if (!System.IO.Directory.Exists(csDGM1))
                     System.IO.Directory.CreateDirectory(csDGM1);
                 
@@ -177,7 +177,7 @@ namespace ElroFen
         {
             get
             {
-                string cs = System.IO.Path.Combine(GewerkPath, "DGM2");
+                string cs = System.IO.Path.Combine(Path, "DGM2");
                 if (!System.IO.Directory.Exists(cs))
                     System.IO.Directory.CreateDirectory(cs);
                 
@@ -222,7 +222,7 @@ namespace ElroFen
         {
             get
             {
-                string csRetValue = System.IO.Path.Combine(GewerkPath, "Medien");
+                string csRetValue = System.IO.Path.Combine(Path, "Medien");
                 if (!System.IO.Directory.Exists(csRetValue))
                     System.IO.Directory.CreateDirectory(csRetValue);
 
@@ -245,7 +245,7 @@ namespace ElroFen
 
         /// <summary>
         /// Only Dgm1, Dgm2, Ebene and Medien map to a subfolder; every other kind resolves against
-        /// Path. For example, (Dgm1, "t.dg1") gives GewerkPath\DGM1\t.dg1.
+        /// Path. For example, (Dgm1, "t.dg1") gives Path\DGM1\t.dg1.
         /// </summary>
         internal string GetFullFileName(eFile _eFile, string csFilename)
         {

@@ -45,9 +45,8 @@ namespace ElroFen
             clClone.Name = Name;
             clClone.Path = Path;
             clClone.APC = APC;
-            // Clone and Copy share the same Cl_Connection instance. Clear on either object resets
-            // the connection data seen by both.
-            clClone.Connection = Connection;
+            // Clone and Copy take a copy of the connection, so Clear on one leaves the other's.
+            clClone.Connection = Connection.Clone();
             clClone.IsSimulator = IsSimulator;
 
             clClone.Created = Created;
@@ -60,7 +59,7 @@ namespace ElroFen
             Name = clFromRover.Name;
             Path = clFromRover.Path;
             APC = clFromRover.APC;
-            Connection = clFromRover.Connection;
+            Connection = clFromRover.Connection.Clone();
             IsSimulator = clFromRover.IsSimulator;
             
             Created = clFromRover.Created;

@@ -33,14 +33,14 @@ namespace ElroFen
         }
 
         /// <summary>
-        /// Clone and Copy carry only Name, Hoehe and Created. A clone keeps the DefaultPath set by
-        /// the constructor, and Copy leaves the target's Path unchanged.
+        /// Clone and Copy carry Name, Path, Hoehe and Created.
         /// </summary>
         public CL_Stab Clone()
         {
             CL_Stab clClone = new CL_Stab();
 
             clClone.Name = Name;
+            clClone.Path = Path;
             clClone.Hoehe = Hoehe;
 
             clClone.Created = Created;
@@ -51,6 +51,7 @@ namespace ElroFen
         public void Copy(CL_Stab clFromStab)
         {
             Name = clFromStab.Name;
+            Path = clFromStab.Path;
             Hoehe = clFromStab.Hoehe;
 
             Created = clFromStab.Created;

@@ -59,7 +59,6 @@ namespace ElroFen
 
         /// <summary>
         /// Nested records are cloned, but the colour objects are shared with the source.
-        /// eOutputRate is not copied, so the clone has the constructor default.
         /// </summary>
         public CL_UserConfig Clone()
         {
@@ -79,6 +78,7 @@ namespace ElroFen
             clone.Color_DGM_2 = this.Color_DGM_2;
             clone.Color_DGM_3 = this.Color_DGM_3;
             clone.UserSymbolPath = this.UserSymbolPath;
+            clone.eOutputRate = this.eOutputRate;
 
             return clone;
         }

@@ -456,8 +456,9 @@ namespace ElroFen
 			}
 			else
 			{
+				// With nothing picked nothing is applied.
 				//Auswahl.Baustelle
-				if (WelcheAuswahl == Auswahl.Baustelle)
+				if (WelcheAuswahl == Auswahl.Baustelle && LST_Auswahl.SelectedItem != null)
 				{
 					m_Baustelle = PilotData.EineBaustelleLesen(LST_Auswahl.SelectedItem.ToString());
 					// The trade is reset only when the chosen site differs from the one shown. The
@@ -474,7 +475,7 @@ namespace ElroFen
 				}
 
 				//Auswahl.Gewerk
-				if (WelcheAuswahl == Auswahl.Gewerk)
+				if (WelcheAuswahl == Auswahl.Gewerk && LST_Auswahl.SelectedItem != null)
 				{
 					m_Gewerk = PilotData.EinGewerkLesen(m_Baustelle.Name, LST_Auswahl.SelectedItem.ToString());
 					// Baustelle returns m_Baustelle, so this sets the current trade on the
@@ -515,6 +516,9 @@ namespace ElroFen
 
 		private void BTN_Detail_Click(Object sender, EventArgs e)
 		{
+			// The details are those of the picked entry, which is loaded as OK applies it.
+			if (LST_Auswahl.SelectedItem == null)
+				return;
 			Details = true;
 			LST_Auswahl.Visible = false;
 			PNL_MitteUnten.Visible = false;
@@ -527,9 +531,17 @@ namespace ElroFen
 			switch (WelcheAuswahl)
 			{
 				case Auswahl.Baustelle:
+					if (m_Baustelle == null || !m_Baustelle.Name.Equals(LST_Auswahl.SelectedItem.ToString()))
+					{
+						m_Baustelle = PilotData.EineBaustelleLesen(LST_Auswahl.SelectedItem.ToString());
+						m_Gewerk = m_Baustelle.aktuellesGewerk;
+						LBL_Gewerk.Text = m_welchesProdukt == Produkt.VP ? String.Empty : m_Gewerk.Name;
+					}
 					DatenBaustelleAnzeigen();
 					break;
 				case Auswahl.Gewerk:
+					m_Gewerk = PilotData.EinGewerkLesen(m_Baustelle.Name, LST_Auswahl.SelectedItem.ToString());
+					m_Baustelle.aktuellesGewerk = m_Gewerk;
 					DatenGewerkAnzeigen();
 					break;
 			}
@@ -539,15 +551,14 @@ namespace ElroFen
 		{
 			OBMENO_ChangeLog.FRM_ChangeLog frm = new OBMENO_ChangeLog.FRM_ChangeLog(m_Laendereinstellung.aktuellesLand.SprachCode);
 			frm.ShowDialog();
+			frm.Dispose();
 		}
 
 		private void LST_Auswahl_VisibleChanged(Object sender, EventArgs e)
 		{
-			// The second assignment overrides the first, so OK follows only the item count. This
-			// also applies when the list is being hidden, which lets OK stay usable for the
-			// closing press.
-			BTN_OK.Enabled = LST_Auswahl.Visible;
-			BTN_OK.Enabled = LST_Auswahl.Items.Count != 0;
+			// An open list needs an entry to pick; with the list hidden OK closes the dialog.
+			BTN_OK.Enabled = !LST_Auswahl.Visible;
+			BTN_OK.Enabled |= LST_Auswahl.Items.Count != 0;
 		}
 
 		private void DatenBaustelleAnzeigen()
@@ -586,7 +597,8 @@ namespace ElroFen
 			tsfAuftr.AddExtension = true;
 			tsfAuftr.Filter = @"*.*|*.*";
 
-			tsfAuftr.ShowDialog();
+			if (tsfAuftr.ShowDialog() != true)
+				return;
 
 			if (m_Gewerk != null)
 			{
@@ -666,6 +678,9 @@ namespace ElroFen
 			BTN_DetailsBaustelle_Festpunkte.Text = "";
 			BTN_DetailsBaustelle_Lokalisierung.Text = "";
 			ButtonEingeben(BTN_DetailsBaustelle_Name);
+			// A cancelled keyboard leaves the name empty, and no site is made.
+			if (BTN_DetailsBaustelle_Name.Text == "")
+				return;
 			// Duplicates are detected only against the names currently in LST_Auswahl, using exact
 			// string comparison. This check relies on the site list being the one loaded.
 			if (LST_Auswahl.Items.Contains(BTN_DetailsBaustelle_Name.Text))
