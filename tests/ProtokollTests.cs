@@ -128,7 +128,9 @@ namespace Tests
         public void Pages_pack_and_unpack_and_colours_run_from_red_over_yellow_to_green()
         {
             var seiten = new Daten.Seiten { aktuell = 3, maximal = 12 };
-            Assert.Equal(3.12, seiten.Packen());
+            Assert.Equal(3.12m, seiten.Packen());
+            seiten.Entpacken(new Daten.Seiten { aktuell = 3, maximal = 10 }.Packen().ToString(System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(new[] { 3, 10 }, new[] { seiten.aktuell, seiten.maximal });
             seiten.Entpacken("7.4");
             Assert.Equal(new[] { 7, 4 }, new[] { seiten.aktuell, seiten.maximal });
             seiten.Entpacken("12");
@@ -276,6 +278,7 @@ namespace Tests
                 Explorer.Antwort = null;
                 Assert.Equal("Walze 9", LandaTor.Maincontroller.Daten.Listen.Liste.Single().Value.Verdichter);
                 Assert.Contains(plan.Model.Entities.Cast<vdPolyline>(), f => f.ToolTip.Contains("Walze 9"));
+                Assert.Equal(new[] { "Walze 9" }, Hilfe.Feld<FlowLayoutPanel>(knoepfe, "FLOW_Verdichter").Controls.Cast<Control>().Select(b => b.Text));
             });
         }
 

@@ -127,7 +127,8 @@ namespace LandaTor
             if (string.IsNullOrEmpty(welcherText))
                 welcherText = Maincontroller.Daten.Laendereinstellung.UebersetzeText("ERR_NichtDefiniert");
             //Deklaration
-            Control[] ctrl = welchesFlow.Controls.Find(welcherText, false);
+            // Find ignores case, so only the button with exactly this name is taken.
+            Control[] ctrl = Array.FindAll(welchesFlow.Controls.Find(welcherText, false), c => c.Name == welcherText);
             List<string> lst = new List<string>();
 
             CustomButton btn = new CustomButton();
@@ -241,8 +242,13 @@ namespace LandaTor
                 Maincontroller.Daten.Listen = new Daten();
                 Maincontroller.Daten.Listen = obmeno.Util.Cl_XmlSerDeser<Daten>.DeserializeXMLFile(ldg.FileName);
 
-                // Redraws the drawing from the newly loaded Listen.
+                // Redraws the drawing from the newly loaded Listen, and builds the group buttons
+                // anew for its jobs.
                 Protokoll.AlleZeichnen();
+                foreach (FlowLayoutPanel welchesFlow in new[] { FLOW_Vorgaenge, FLOW_Verdichter, FLOW_Datum, FLOW_Gewerk, FLOW_Maschine })
+                    while (welchesFlow.Controls.Count > 0)
+                        welchesFlow.Controls[0].Dispose();
+                DatenAufbauen();
             }
 
         }

@@ -27,12 +27,12 @@ namespace LandaTor
 
             /// <summary>
             /// Packs page and page count into one number, with the count after the decimal point.
-            /// Page 3 of 12 gives 3.12. Invariant culture keeps '.' as the separator on any system
-            /// locale.
+            /// Page 3 of 12 gives 3.12; a decimal keeps the trailing zero of 3.10. Invariant culture
+            /// keeps '.' as the separator on any system locale.
             /// </summary>
-            public double Packen()
+            public decimal Packen()
             {
-                return double.Parse(m_aktuell.ToString() + "." + m_maximal.ToString(), System.Globalization.CultureInfo.InvariantCulture);
+                return decimal.Parse(m_aktuell.ToString() + "." + m_maximal.ToString(), System.Globalization.CultureInfo.InvariantCulture);
             }
 
             /// <summary>

@@ -110,6 +110,7 @@ namespace LandaTor
             // green.
             System.Drawing.Drawing2D.LinearGradientBrush myBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 10), new Point(RechtsWert + X0, 10), Color.FromArgb(255, 255, 0, 0), Color.FromArgb(255, 0, 255, 0));
             e.Graphics.FillRectangle(myBrush, X0, Y0, RechtsWert, RechteckHoehe);
+            myBrush.Dispose();
 
             Point[] dreieckOben = new Point[]
             {
@@ -129,7 +130,7 @@ namespace LandaTor
             };
             e.Graphics.FillPolygon(Brushes.Black, dreieckUnten);
 
-            e.Graphics.DrawLine(new Pen(System.Drawing.Color.Black), wertPosition, Y0, wertPosition, Y0 + RechteckHoehe);
+            e.Graphics.DrawLine(Pens.Black, wertPosition, Y0, wertPosition, Y0 + RechteckHoehe);
 
         }
 
