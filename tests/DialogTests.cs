@@ -186,7 +186,7 @@ namespace Tests
                 Application.ThreadException -= handler;
             }
             string log = File.ReadAllText(@"C:\obmeno-pilot-data\obmeno.log");
-            Assert.Contains("Exception caught: aussen\ninnen 1\ninnen 2", log);
+            Assert.Contains("Exception caught: aussen\ninnen 1\ninnen 2\ninnen 3", log);
         }
 
         static void Werfen()
@@ -195,7 +195,8 @@ namespace Tests
             {
                 try
                 {
-                    throw new InvalidOperationException("innen 2");
+                    // Its own inner exception is made but never thrown.
+                    throw new InvalidOperationException("innen 2", new TimeoutException("innen 3"));
                 }
                 catch (Exception e)
                 {

@@ -551,11 +551,12 @@ namespace TALLENIA
             {
                 SplashScreenClientLib.SplashScreenClient.Start(new System.Drawing.Point(Location.X + Width / 2, Location.Y + Height / 2));
                 // The designer puts only BTN_DateiOeffnen into PNL_Buttons, so a second control
-                // means the buttons of an earlier file are present. They are removed and the
-                // drawing is cleared before the new protocol draws into m_vdDocument.
+                // means the buttons of an earlier file are present. They are removed and disposed,
+                // and the drawing is cleared before the new protocol draws into m_vdDocument.
                 if (PNL_Buttons.Controls.Count > 1)
                 {
                     PNL_Buttons.Controls.Remove(DLL_Buttons);
+                    DLL_Buttons.Dispose();
                     ClearDrawing();
                 }
                 DLL_Protokoll = new LandaTor.Protokoll(csExplorer.FileName, m_vdDocument, true, Maincontroller.Daten.IstEinPC, Maincontroller.Daten.Parameter.Sprache, Maincontroller.Daten.Parameter.Null);

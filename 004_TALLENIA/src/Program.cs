@@ -50,7 +50,8 @@ namespace TALLENIA
             
 
             // Walks the whole inner chain; for outer A holding B holding C the message part lists
-            // A, B and C on separate lines.
+            // A, B and C on separate lines. An inner exception that was never thrown has no target
+            // site, which gives an empty line.
             var inEx = ex.InnerException;
             string InnerEx = string.Empty;
             string InnerExTargetSite = string.Empty;
@@ -59,7 +60,7 @@ namespace TALLENIA
             while (inEx != null)
             {
                 InnerEx = InnerEx + "\n" + inEx.Message;
-                InnerExTargetSite = InnerExTargetSite + "\n" + inEx.TargetSite.ToString();
+                InnerExTargetSite = InnerExTargetSite + "\n" + inEx.TargetSite?.ToString();
                 InnerExStackTrace = InnerExStackTrace + "\n" + inEx.StackTrace;
 
                 inEx = inEx.InnerException;
