@@ -557,8 +557,7 @@ namespace ElroFen
 		private void LST_Auswahl_VisibleChanged(Object sender, EventArgs e)
 		{
 			// An open list needs an entry to pick; with the list hidden OK closes the dialog.
-			BTN_OK.Enabled = !LST_Auswahl.Visible;
-			BTN_OK.Enabled |= LST_Auswahl.Items.Count != 0;
+			BTN_OK.Enabled = !LST_Auswahl.Visible || LST_Auswahl.Items.Count != 0;
 		}
 
 		private void DatenBaustelleAnzeigen()
