@@ -1119,15 +1119,6 @@ namespace aldenor.Tools
                     new System.Xml.Serialization.XmlSerializer(this.GetType());
                 serializer.Serialize(clWriter, this);
             }
-            catch (System.Exception eExc)
-            {
-                string csMsg1 = eExc.Message;
-                if (eExc.InnerException != null)
-                {
-                    string csMsg2 = eExc.InnerException.Message;
-                }
-                throw;
-            }
             finally
             {
                 if (clWriter != null) clWriter.Close();
@@ -1157,25 +1148,14 @@ namespace aldenor.Tools
 
                     return (clTmpTable);
                 }
-                catch (System.Exception eExc)
+                catch (System.Exception)
                 {
-                    string csMsg1 = eExc.Message;
-                    if (eExc.InnerException != null)
-                    {
-                        string csMsg2 = eExc.InnerException.Message;
-                    }
-
                     if (fs != null) fs.Close();
                     return (null);
                 }
             }
-            catch (System.Exception eExc)
+            catch (System.Exception)
             {
-                string csMsg1 = eExc.Message;
-                if (eExc.InnerException != null)
-                {
-                    string csMsg2 = eExc.InnerException.Message;
-                }
                 return (null);
             }
         }
