@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>aldenor: profile polylines (J22), type tables without a database (J23), tools (J24).</summary>
+    /// <summary>aldenor: profile polylines, type tables without a database, tools.</summary>
     public class AldenorTests
     {
         /// <summary>Three measured points: 50 m to the north-east, then 30 m north.</summary>

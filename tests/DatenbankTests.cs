@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Type tables loaded from PostgreSQL (J23). The database is the setting ALDENOR_DB, by default the
+    /// Type tables loaded from PostgreSQL. The database is the setting ALDENOR_DB, by default the
     /// one .ci/run creates on this machine.
     /// </summary>
     public class DatenbankTests : IDisposable
