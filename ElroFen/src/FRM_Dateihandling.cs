@@ -585,34 +585,34 @@ namespace ElroFen
 		private void BTN_DateiAuswaehlenAlle_Click(Object sender, EventArgs e)
 		{
 			CustomButton btn = (CustomButton)sender;
-			String grZFbStr = "";
-			Transfer tsfAuftr = new Transfer();
+			String gewerkName = "";
+			Transfer dateiAuswahl = new Transfer();
 			// Setting the owner to this form's handle keeps the WPF file dialog tied to, and
 			// above, the WinForms window.
-			new System.Windows.Interop.WindowInteropHelper(tsfAuftr).Owner = this.Handle;
+			new System.Windows.Interop.WindowInteropHelper(dateiAuswahl).Owner = this.Handle;
 
-			tsfAuftr.LoadSave = DialogType.Open;
-			tsfAuftr.InitialDirectory = VerzeichnisBaustelleStandard;
-			tsfAuftr.AddExtension = true;
-			tsfAuftr.Filter = @"*.*|*.*";
+			dateiAuswahl.LoadSave = DialogType.Open;
+			dateiAuswahl.InitialDirectory = VerzeichnisBaustelleStandard;
+			dateiAuswahl.AddExtension = true;
+			dateiAuswahl.Filter = @"*.*|*.*";
 
-			if (tsfAuftr.ShowDialog() != true)
+			if (dateiAuswahl.ShowDialog() != true)
 				return;
 
 			if (m_Gewerk != null)
 			{
-				grZFbStr = m_Gewerk.Name;
+				gewerkName = m_Gewerk.Name;
 			}
 			// The button's Tag selects which attachment is stored. With no trade loaded, the trade
 			// name is passed empty.
-			Boolean erfolgreich = PilotData.EineDateiAnlegen(m_Baustelle.Name, grZFbStr, tsfAuftr.FileComplete, btn.Tag.ToString());
+			Boolean erfolgreich = PilotData.EineDateiAnlegen(m_Baustelle.Name, gewerkName, dateiAuswahl.FileComplete, btn.Tag.ToString());
 			if (erfolgreich)
 			{
 				// After a successful change the same object is reloaded from storage, so the
 				// buttons show the stored file names.
 				if (m_Gewerk != null)
 				{
-					m_Gewerk = PilotData.EinGewerkLesen(m_Baustelle.Name, grZFbStr);
+					m_Gewerk = PilotData.EinGewerkLesen(m_Baustelle.Name, gewerkName);
 					DatenGewerkAnzeigen();
 				}
 				else
@@ -630,17 +630,17 @@ namespace ElroFen
 		private void BTN_DateiLoeschenAlle_Click(Object sender, EventArgs e)
 		{
 			CustomButton btn = (CustomButton)sender;
-			String grZFbStr = "";
+			String gewerkName = "";
 			if (m_Gewerk != null)
 			{
-				grZFbStr = m_Gewerk.Name;
+				gewerkName = m_Gewerk.Name;
 			}
-			Boolean erfolgreich = PilotData.EineDateiLoeschen(m_Baustelle.Name, grZFbStr, btn.Tag.ToString(), true);
+			Boolean erfolgreich = PilotData.EineDateiLoeschen(m_Baustelle.Name, gewerkName, btn.Tag.ToString(), true);
 			if (erfolgreich)
 			{
 				if (m_Gewerk != null)
 				{
-					m_Gewerk = PilotData.EinGewerkLesen(m_Baustelle.Name, grZFbStr);
+					m_Gewerk = PilotData.EinGewerkLesen(m_Baustelle.Name, gewerkName);
 					DatenGewerkAnzeigen();
 				}
 				else
