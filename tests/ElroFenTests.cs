@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The site and trade dialog (J20) and the user configuration (J21).</summary>
+    /// <summary>The site and trade dialog and the user configuration.</summary>
     public class ElroFenTests
     {
         const string Wurzel = @"C:\obmeno-pilot-data\current\Baustelle";
