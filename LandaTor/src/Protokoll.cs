@@ -287,7 +287,7 @@ namespace LandaTor
         /// </summary>
         private bool BewertungPruefen(Daten.Punkt neuerPunkt)
         {
-            bool personalWins = false;
+            bool staerkerVorhanden = false;
             List<Daten.Punkt> punkte;
             Dictionary<string, List<Daten.Punkt>> punktDict = new Dictionary<string, List<Daten.Punkt>>();
 
@@ -297,7 +297,7 @@ namespace LandaTor
                 {
                     // The overlap size always comes from the current pass (Key), even when the
                     // stored point belongs to another pass with other settings.
-                    punkte = item.Value.Punkte.FindAll(o => myEqualsPoint(neuerPunkt, o, Maincontroller.Daten.Listen.Liste[Key].Breite, Maincontroller.Daten.Listen.Liste[Key].Schuetthoehe));
+                    punkte = item.Value.Punkte.FindAll(o => Ueberlappen(neuerPunkt, o, Maincontroller.Daten.Listen.Liste[Key].Breite, Maincontroller.Daten.Listen.Liste[Key].Schuetthoehe));
                 }
                 if (punkte.Count > 0)
                 {
@@ -326,11 +326,11 @@ namespace LandaTor
                     }
                     else
                     {
-                        personalWins = true;
+                        staerkerVorhanden = true;
                     }
                 }
             }
-            return personalWins;
+            return staerkerVorhanden;
 
         }
 
@@ -339,7 +339,7 @@ namespace LandaTor
         /// 0.3 give semi-axes 0.2 and 0.1; a point 0.1 away in X only gives 0.01/0.04 = 0.25, so it
         /// overlaps.
         /// </summary>
-        private bool myEqualsPoint(Daten.Punkt Punkt0, Daten.Punkt Punkt1, double Platte, double Schuett)
+        private bool Ueberlappen(Daten.Punkt Punkt0, Daten.Punkt Punkt1, double Platte, double Schuett)
         {
             double x = Rechnen.Ellipsoid(Punkt0, Punkt1, Platte / 3, Schuett / 3);
             return x <= 1;
@@ -628,9 +628,7 @@ namespace LandaTor
 
         private static double EntfernungP1P2(Point3D P1, Point3D P2)
         {
-            double wurzel = 0;
-            wurzel = Math.Sqrt(Math.Pow(P2.X - P1.X, 2) + Math.Pow(P2.Y - P1.Y, 2));
-            return wurzel;
+            return Math.Sqrt(Math.Pow(P2.X - P1.X, 2) + Math.Pow(P2.Y - P1.Y, 2));
         }
 
         /// <summary>
