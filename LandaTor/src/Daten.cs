@@ -178,7 +178,7 @@ namespace LandaTor
             {
                 Verdichter = einVorgang.Value.Verdichter;
                 Aufnahme = einPunkt.Datum;
-                AuflastSoll = einVorgang.Value.AuflastSoll ?? null;
+                AuflastSoll = einVorgang.Value.AuflastSoll;
                 AuflastIst = einPunkt.AuflastIst;
                 Frequenz = einPunkt.Frequenz;
                 VerdichtungOK = einPunkt.VerdichtungOK;

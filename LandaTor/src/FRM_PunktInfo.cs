@@ -59,9 +59,9 @@ namespace LandaTor
                 {
                     Control[] controlWert = this.Controls.Find("LBL_" + strName + "_Wert", false);
 
-                    control[0].Font = new Font("Microsoft Sans Serif", 9, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                    control[0].Font = new Font("Microsoft Sans Serif", 9, FontStyle.Regular, GraphicsUnit.Point, 0);
                     control[0].Location = new Point(6, OffsetPos);
-                    controlWert[0].Font = new Font("Microsoft Sans Serif", 9, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                    controlWert[0].Font = new Font("Microsoft Sans Serif", 9, FontStyle.Regular, GraphicsUnit.Point, 0);
                     controlWert[0].Location = new Point(156, OffsetPos);
 
                     if (controlWert[0].Location.X + controlWert[0].Width > rechts)
