@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The compaction protocol: recording (J18), opening and drawing in the program (J2, J6, J7), the side panel (J14-J17), printing (J19).</summary>
+    /// <summary>The compaction protocol: recording, opening and drawing in the program, the side panel, printing.</summary>
     public class ProtokollTests
     {
         const string Ordner = @"C:\obmeno-pilot-data\current\Baustelle";
@@ -171,7 +171,7 @@ namespace Tests
                 var panel = Hilfe.Feld<Panel>(haupt, "PNL_Buttons");
                 Assert.Contains(Hilfe.Feld<LandaTor.Buttons>(haupt, "DLL_Buttons"), panel.Controls.Cast<Control>());
 
-                // J7: the eye button hides and shows every pass layer.
+                // The eye button hides and shows every pass layer.
                 var auge = Hilfe.Feld<CustomButton>(haupt, "BTN_Protokoll");
                 auge.Active = false;
                 Hilfe.Aufrufen(haupt, "BTN_Protokoll_Click", null, EventArgs.Empty);
@@ -236,7 +236,7 @@ namespace Tests
                 var knoepfe = Hilfe.Feld<LandaTor.Buttons>(haupt, "DLL_Buttons");
                 var plan = Hilfe.Feld<vdDocument>(haupt, "m_vdDocument");
 
-                // J14: one toggle per compactor; off freezes its pass layer.
+                // One toggle per compactor; off freezes its pass layer.
                 var verdichter = Hilfe.Feld<FlowLayoutPanel>(knoepfe, "FLOW_Verdichter").Controls.Cast<CustomButton>().ToList();
                 Assert.Equal(new[] { "Walze 1", "Platte 2" }, verdichter.Select(b => b.Text));
                 Assert.Equal("ERR_NichtDefiniert", Hilfe.Feld<FlowLayoutPanel>(knoepfe, "FLOW_Gewerk").Controls[0].Text);
@@ -248,7 +248,7 @@ namespace Tests
                 Hilfe.Aufrufen(knoepfe, "BTN_Sort_Maschine_Click", null, EventArgs.Empty);
                 Assert.Equal(0, knoepfe.Controls.GetChildIndex(Hilfe.Feld<Panel>(knoepfe, "PNL_Maschine")));
 
-                // J16: the drawing as DXF, read back.
+                // The drawing as DXF, read back.
                 string dxf = Path.GetFullPath("Plan.dxf");
                 Explorer.Antwort = e => { e.FileName = dxf; return DialogResult.OK; };
                 Hilfe.Aufrufen(knoepfe, "BTN_Speichern_Plan_Click", null, EventArgs.Empty);
@@ -256,7 +256,7 @@ namespace Tests
                 Assert.True(gelesen.Open(dxf));
                 Assert.Equal(3, gelesen.Model.Entities.Count());
 
-                // J17: the header and one row per point, 19 columns each.
+                // The header and one row per point, 19 columns each.
                 string csv = Path.GetFullPath("Protokoll.csv");
                 Explorer.Antwort = e => { e.FileName = csv; return DialogResult.OK; };
                 Hilfe.Aufrufen(knoepfe, "BTN_Speichern_CSV_Click", null, EventArgs.Empty);
@@ -267,7 +267,7 @@ namespace Tests
                 Assert.Contains(";Walze 1;;M1;1500 kg;", zeilen[1]);
                 Assert.EndsWith(";30 %;", zeilen[1]);
 
-                // J15: another protocol replaces the data and is drawn.
+                // Another protocol replaces the data and is drawn.
                 var p = Aufnahme(new vdDocument());
                 p.Vorgang("Walze 9", "M9", 1500, 2.0, 1.0, 0.3, 0.05, 0.1);
                 Punkt(p, 300, 300, 70);
