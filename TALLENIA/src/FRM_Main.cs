@@ -35,15 +35,15 @@ namespace TALLENIA
         public FRM_Main(bool? IstPC)
         {
             InitializeComponent();
-            if (!Directory.Exists("C:\\obmeno-pilot-data\\OBMENO-VP"))
+            if (!Directory.Exists(Konstante.ParameterVerzeichnis))
             {
-                Directory.CreateDirectory("C:\\obmeno-pilot-data\\OBMENO-VP");
+                Directory.CreateDirectory(Konstante.ParameterVerzeichnis);
             }
             // The parameters are read here already because the PC check below needs the stored
             // language.
-            if (File.Exists(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-VP", "Parameter.xml")))
+            if (File.Exists(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei)))
             {
-                Maincontroller.Daten.Parameter = Cl_XmlSerDeser<Parameter>.DeserializeXMLFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-VP", "Parameter.xml"));
+                Maincontroller.Daten.Parameter = Cl_XmlSerDeser<Parameter>.DeserializeXMLFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei));
             }
             // Sprache setzen
             Maincontroller.Daten.Sprache.DLLName = "VP";
@@ -164,15 +164,15 @@ namespace TALLENIA
 
         private void FRM_Main_Load(object sender, EventArgs e)
         {
-            if (!Directory.Exists("C:\\obmeno-pilot-data\\OBMENO-VP"))
+            if (!Directory.Exists(Konstante.ParameterVerzeichnis))
             {
-                Directory.CreateDirectory("C:\\obmeno-pilot-data\\OBMENO-VP");
+                Directory.CreateDirectory(Konstante.ParameterVerzeichnis);
             }
             // Read again here, replacing the in-memory parameters with the file's contents. If the
             // file is missing, the current ones stay.
-            if (File.Exists(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-VP", "Parameter.xml")))
+            if (File.Exists(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei)))
             {
-                Maincontroller.Daten.Parameter = Cl_XmlSerDeser<Parameter>.DeserializeXMLFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-VP", "Parameter.xml"));
+                Maincontroller.Daten.Parameter = Cl_XmlSerDeser<Parameter>.DeserializeXMLFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei));
             }
             Maincontroller.Daten.Sprache.Code = Maincontroller.Daten.Parameter.Sprache;
             SpracheUmschalten();
@@ -295,7 +295,7 @@ namespace TALLENIA
             // Close below also raises FormClosing, which writes the parameters again and saves the
             // protocol.
             m_Parameter = Maincontroller.Daten.Parameter;
-            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-VP", "Parameter.xml"), m_Parameter);
+            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), m_Parameter);
             Close();
         }
 
@@ -446,7 +446,7 @@ namespace TALLENIA
                 BTN_Info_Click(null, EventArgs.Empty);
                 Maincontroller.Daten.Parameter.letzteVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
                 m_Parameter = Maincontroller.Daten.Parameter;
-                Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-VP", "Parameter.xml"), m_Parameter);
+                Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), m_Parameter);
             }
         }
 
@@ -461,7 +461,7 @@ namespace TALLENIA
             // Runs on every close, including after BTN_Ende, so the parameters are written and the
             // current protocol saved however the window is closed.
             Parameter pm = Maincontroller.Daten.Parameter;
-            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine("C:\\obmeno-pilot-data\\OBMENO-VP", "Parameter.xml"), pm);
+            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), pm);
             DLL_Protokoll.SpeichernDatei();
         }
 
