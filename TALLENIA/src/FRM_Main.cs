@@ -121,9 +121,9 @@ namespace TALLENIA
             // Die kleinen Buttons Hilfe und Info:
 
             BTN_Hilfe.Size = newSize;
-            BTN_Hilfe.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            BTN_Hilfe.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             BTN_Info.Size = newSize;
-            BTN_Info.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            BTN_Info.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 
             // PictureBoxenen im Panel Oben
             LBL_Ueberschrift.Location = new System.Drawing.Point(LBL_Ueberschrift.Location.X, Rand);
@@ -156,7 +156,7 @@ namespace TALLENIA
             }
 
             BTN_DateiOeffnen.Size = new System.Drawing.Size(PNL_Buttons.Width - 10, 23);
-            BTN_DateiOeffnen.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            BTN_DateiOeffnen.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             BTN_DateiOeffnen.CornerRadius = 5;
 
             UCAnsichten.IstPC = true;
@@ -438,7 +438,6 @@ namespace TALLENIA
 
         private void FRM_Main_Shown(object sender, EventArgs e)
         {
-            string sversion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             // The change log opens once after each version change. Storing the new version right
             // away keeps it from showing again on the next start.
             if (!Assembly.GetExecutingAssembly().GetName().Version.ToString().Equals(Maincontroller.Daten.Parameter.letzteVersion))
@@ -460,8 +459,7 @@ namespace TALLENIA
         {
             // Runs on every close, including after BTN_Ende, so the parameters are written and the
             // current protocol saved however the window is closed.
-            Parameter pm = Maincontroller.Daten.Parameter;
-            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), pm);
+            Cl_XmlSerDeser<Parameter>.SerializeXmlFile(Path.Combine(Konstante.ParameterVerzeichnis, Konstante.ParameterDatei), Maincontroller.Daten.Parameter);
             DLL_Protokoll.SpeichernDatei();
         }
 
