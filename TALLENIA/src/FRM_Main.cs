@@ -317,14 +317,14 @@ namespace TALLENIA
                 case DialogResult.No: break;
                 case DialogResult.Cancel: ClearDrawing(); break;
             }
-            var csExplorer = new OBMENO_ExplorerSelect.Explorer();
-            csExplorer.Save = false;
-            csExplorer.Title = Maincontroller.Daten.Sprache.UebersetzeText("TXT_01", "Plan laden");
-            csExplorer.Filter = Maincontroller.Daten.Sprache.UebersetzeText("TXT_02", "Plan Dateien") + " (*.dxf)|*.dxf";
-            csExplorer.WindowsExplorer = IstEinPC;
-            if (csExplorer.ShowDialog() == DialogResult.OK)
+            var explorer = new OBMENO_ExplorerSelect.Explorer();
+            explorer.Save = false;
+            explorer.Title = Maincontroller.Daten.Sprache.UebersetzeText("TXT_01", "Plan laden");
+            explorer.Filter = Maincontroller.Daten.Sprache.UebersetzeText("TXT_02", "Plan Dateien") + " (*.dxf)|*.dxf";
+            explorer.WindowsExplorer = IstEinPC;
+            if (explorer.ShowDialog() == DialogResult.OK)
             {
-                PlanLaden(csExplorer.FilePath, csExplorer.FileName);
+                PlanLaden(explorer.FilePath, explorer.FileName);
             }
         }
 
@@ -537,15 +537,15 @@ namespace TALLENIA
 
         private void BTN_DateiOeffnen_Click(object sender, EventArgs e)
         {
-            var csExplorer = new OBMENO_ExplorerSelect.Explorer();
-            csExplorer.Title = Maincontroller.Daten.Sprache.UebersetzeText("FRM_Main_BTN_DateiOeffnen");
-            csExplorer.InitialDirectory = Path.Combine("C:\\obmeno-pilot-data\\current\\Baustelle", Maincontroller.Daten.Parameter.letzteBaustelle);
-            csExplorer.Filter = "VerdichterProtokolle" + " (*.xml)|*.xml";
-            csExplorer.WindowsExplorer = true;
-            csExplorer.Save = false;
-            csExplorer.FileName = "VerdichterProtokoll.xml";
+            var explorer = new OBMENO_ExplorerSelect.Explorer();
+            explorer.Title = Maincontroller.Daten.Sprache.UebersetzeText("FRM_Main_BTN_DateiOeffnen");
+            explorer.InitialDirectory = Path.Combine("C:\\obmeno-pilot-data\\current\\Baustelle", Maincontroller.Daten.Parameter.letzteBaustelle);
+            explorer.Filter = "VerdichterProtokolle" + " (*.xml)|*.xml";
+            explorer.WindowsExplorer = true;
+            explorer.Save = false;
+            explorer.FileName = "VerdichterProtokoll.xml";
 
-            if (csExplorer.ShowDialog() == DialogResult.OK)
+            if (explorer.ShowDialog() == DialogResult.OK)
             {
                 SplashScreenClientLib.SplashScreenClient.Start(new System.Drawing.Point(Location.X + Width / 2, Location.Y + Height / 2));
                 // The designer puts only BTN_DateiOeffnen into PNL_Buttons, so a second control
@@ -557,7 +557,7 @@ namespace TALLENIA
                     DLL_Buttons.Dispose();
                     ClearDrawing();
                 }
-                DLL_Protokoll = new LandaTor.Protokoll(csExplorer.FileName, m_vdDocument, true, Maincontroller.Daten.IstEinPC, Maincontroller.Daten.Parameter.Sprache, Maincontroller.Daten.Parameter.Null);
+                DLL_Protokoll = new LandaTor.Protokoll(explorer.FileName, m_vdDocument, true, Maincontroller.Daten.IstEinPC, Maincontroller.Daten.Parameter.Sprache, Maincontroller.Daten.Parameter.Null);
                 DLL_Buttons = new LandaTor.Buttons(LandaTor.Util.Programm.VA, Maincontroller.Daten.IstEinPC, Maincontroller.Daten.Parameter.Sprache);
                 // The buttons start 40 pixels down on a PC and 70 otherwise.
                 DLL_Buttons.Location = Maincontroller.Daten.IstEinPC ? new System.Drawing.Point(0, 40) : new System.Drawing.Point(0, 70);
