@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The program's dialogs (J4 long presses, J5, J8-J10), exit (J11) and crash log (J12).</summary>
+    /// <summary>The program's dialogs (the long presses, layers, settings, language, change log and help), exit and crash log.</summary>
     public class DialogTests
     {
         static string Version

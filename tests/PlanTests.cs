@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>J3 load a plan and J4 navigate, through FRM_Main's own handlers.</summary>
+    /// <summary>Loading a plan and navigating, through FRM_Main's own handlers.</summary>
     public class PlanTests
     {
         /// <summary>A small DXF: a line on layer Strasse (red in the layer table), a closed polyline on layer Haus (BYLAYER, no colour).</summary>
